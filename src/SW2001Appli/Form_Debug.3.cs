@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IPCCOM;
+using IpcCommunication;
 using System.Threading;
 
 namespace SW2001Appli

@@ -642,12 +642,12 @@ namespace SW2001Appli
             try
             {
                 // The mode value indexes radioButton_INPUT, so that array must follow the order of
-                // Command_SW2001.INPUT. Setting Checked in code does not raise Click, so no
+                // INPUT. Setting Checked in code does not raise Click, so no
                 // command is sent from here. An index outside the array makes the method return
                 // false.
                 radioButton_INPUT[mode].Checked = true;
                 // AC PD can be used only with ST9200 fitted and HIP mode selected.
-                radioButtonAcPd.Enabled = existST9200 && mode == (int)Command_SW2001.INPUT.HIP;
+                radioButtonAcPd.Enabled = existST9200 && mode == (int)INPUT.HIPOT;
                 ret = true;
             }
             catch
@@ -1000,7 +1000,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.OFF;
+            int input = (int)INPUT.OFF;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1020,7 +1020,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.HIP;
+            int input = (int)INPUT.HIPOT;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1040,7 +1040,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.IMP;
+            int input = (int)INPUT.IMPULSE;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1060,7 +1060,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.RES;
+            int input = (int)INPUT.RESISTANCE;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1080,7 +1080,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.LCR;
+            int input = (int)INPUT.LCR;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1100,7 +1100,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.CH1_2;
+            int input = (int)INPUT.CH1_2;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1120,7 +1120,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.CH3_4;
+            int input = (int)INPUT.CH3_4;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1140,7 +1140,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.CH5_6;
+            int input = (int)INPUT.CH5_6;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1160,7 +1160,7 @@ namespace SW2001Appli
                 return;
             }
 
-            int input = (int)Command_SW2001.INPUT.CH7_8;
+            int input = (int)INPUT.CH7_8;
             if (!Command_SW2001.SetInput(input))
             {
                 MessageCommunicationError();
@@ -1203,25 +1203,25 @@ namespace SW2001Appli
             // ペア時
             switch (input)
             {
-                case (int)Command_SW2001.INPUT.CH1_2:
+                case (int)INPUT.CH1_2:
                     labelCh1.Visible = false;
                     labelCh2.Visible = false;
                     checkBoxCh1.Visible = false;
                     checkBoxCh2.Visible = false;
                     break;
-                case (int)Command_SW2001.INPUT.CH3_4:
+                case (int)INPUT.CH3_4:
                     labelCh3.Visible = false;
                     labelCh4.Visible = false;
                     checkBoxCh3.Visible = false;
                     checkBoxCh4.Visible = false;
                     break;
-                case (int)Command_SW2001.INPUT.CH5_6:
+                case (int)INPUT.CH5_6:
                     labelCh5.Visible = false;
                     labelCh6.Visible = false;
                     checkBoxCh5.Visible = false;
                     checkBoxCh6.Visible = false;
                     break;
-                case (int)Command_SW2001.INPUT.CH7_8:
+                case (int)INPUT.CH7_8:
                     labelCh7.Visible = false;
                     labelCh8.Visible = false;
                     checkBoxCh7.Visible = false;
@@ -1467,7 +1467,7 @@ namespace SW2001Appli
 
             if (reload == RELOAD_RELAY.POWER_ON)
             {
-                changeInput((int)Command_SW2001.INPUT.OFF);
+                changeInput((int)INPUT.OFF);
                 radioButtonAcPd.Checked = false;
                 for (int i = 0; i < 24; i++)
                 {

@@ -86,10 +86,9 @@ namespace SW2001Appli
 
             if (setting == SETTING.PORT)
             {
-                // FROM first asks the main form to accept the value and stores it only if the form
-                // accepts. DATA stores the value without asking the form. Any other mode,
-                // including FROM_AND_DATA, returns false and stores nothing.
-                if (set == SET.FROM)
+                // FROM_AND_DATA first asks the main form to accept the value and stores it only if
+                // the form accepts. DATA stores the value without asking the form.
+                if (set == SET.FROM_AND_DATA)
                 {
                     // データのコマンドチェック
                     if (mainForm.changePort(val))
@@ -132,7 +131,7 @@ namespace SW2001Appli
             {
                 // 設定値
                 case SETTING.IPADDRESS:
-                    if (set == SET.FROM)
+                    if (set == SET.FROM_AND_DATA)
                     {
                         // データのコマンドチェック
                         if (mainForm.changeIPAddress(val))
@@ -157,7 +156,7 @@ namespace SW2001Appli
                     }
                     break;
                 case SETTING.SUBNETMASK:
-                    if (set == SET.FROM)
+                    if (set == SET.FROM_AND_DATA)
                     {
                         // データのコマンドチェック
                         if (mainForm.changeMask(val))
@@ -181,7 +180,7 @@ namespace SW2001Appli
                     }
                     break;
                 case SETTING.GATWAY:
-                    if (set == SET.FROM)
+                    if (set == SET.FROM_AND_DATA)
                     {
                         // データのコマンドチェック
                         if (mainForm.changeGateway(val))
@@ -205,7 +204,7 @@ namespace SW2001Appli
                     }
                     break;
                 case SETTING.MAC:
-                    if (set == SET.FROM)
+                    if (set == SET.FROM_AND_DATA)
                     {
                         // データのコマンドチェック
                         if (mainForm.changeMAC(val))

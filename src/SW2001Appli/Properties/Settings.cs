@@ -1,0 +1,50 @@
+namespace SW2001Appli.Properties
+{
+    /// <summary>
+    /// User settings, saved between runs.
+    /// </summary>
+    internal sealed class Settings : System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = (Settings)Synchronized(new Settings());
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        /// <summary>
+        /// "Auto" follows the OS culture, else a culture name (see CommonUtil.Initialise).
+        /// </summary>
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("Auto")]
+        public string Language
+        {
+            get { return (string)this["Language"]; }
+            set { this["Language"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("100")]
+        public decimal Updateinterval
+        {
+            get { return (decimal)this["Updateinterval"]; }
+            set { this["Updateinterval"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("False")]
+        public bool UpdateAuto
+        {
+            get { return (bool)this["UpdateAuto"]; }
+            set { this["UpdateAuto"] = value; }
+        }
+
+        [System.Configuration.UserScopedSetting]
+        [System.Configuration.DefaultSettingValue("def")]
+        public string outputPath
+        {
+            get { return (string)this["outputPath"]; }
+            set { this["outputPath"] = value; }
+        }
+    }
+}
