@@ -13,6 +13,19 @@ namespace SW2001Appli.Properties
         }
 
         /// <summary>
+        /// Mono writes a setting that still holds its default as an empty value, which then no
+        /// longer converts back; setting each one again saves them all as they are.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (System.Configuration.SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
+        /// <summary>
         /// "Auto" follows the OS culture, else a culture name (see CommonUtil.Initialise).
         /// </summary>
         [System.Configuration.UserScopedSetting]
