@@ -21,6 +21,7 @@ namespace SW2001Unit
         private static readonly Encoding latin1 = Encoding.GetEncoding(28591);
         private static readonly object logLock = new object();
         private static int clientCount;
+        private static bool logging;        // on when run as a program, off when a test hosts it
 
         private static int Main(string[] args)
         {
@@ -35,6 +36,7 @@ namespace SW2001Unit
                 return 2;
             }
 
+            logging = true;
             Start(port, new UnitState(channels, serial));
             Thread.Sleep(Timeout.Infinite);
             return 0;
@@ -144,6 +146,10 @@ namespace SW2001Unit
 
         private static void Log(int id, string text)
         {
+            if (!logging)
+            {
+                return;
+            }
             lock (logLock)
             {
                 Console.Out.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0:HH:mm:ss.fff} [{1}] {2}",
