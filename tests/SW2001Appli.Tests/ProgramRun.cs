@@ -31,6 +31,7 @@ namespace SW2001Appli.Tests
 
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        public readonly Queue<string> Files = new Queue<string>();
         public Action<Form_Interface> OnConnectWindow;
         public Action<Form_Main> Job;
         public bool MainShown;
@@ -39,12 +40,22 @@ namespace SW2001Appli.Tests
 
         public static T Get<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, Members).GetValue(form);
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Members);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
         }
 
         public static object Call(object form, string name, params object[] args)
         {
-            return form.GetType().GetMethod(name, Members).Invoke(form, args);
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                MethodInfo method = type.GetMethod(name, Members);
+                if (method != null)
+                    return method.Invoke(form, args);
+            }
         }
 
         public ProgramRun Start(params string[] args)
@@ -73,6 +84,12 @@ namespace SW2001Appli.Tests
                 {
                     Messages.Add(Get<string>(form, "msgbox_text"));
                     form.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                    return;
+                }
+                if (form.GetType().Name == "DialogForm" && Get<object>(form, "owner") is FileDialog dialog)
+                {
+                    Get<ComboBox>(dialog, "fileNameComboBox").Text = Files.Dequeue();
+                    Call(dialog, "OnClickOpenSaveButton", null, EventArgs.Empty);
                     return;
                 }
                 if (form is Form_PanelMessage || form is Form_Version)
