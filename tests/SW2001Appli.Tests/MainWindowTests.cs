@@ -290,7 +290,7 @@ namespace SW2001Appli.Tests
         public void CommandTabSendsAnyCommandKeepsHistoryAndLogRecordsEveryLine()
         {
             string log = null, history = null;
-            Run(main =>
+            ProgramRun run = Run(main =>
             {
                 ShowTab(main, "tabPageCommand");
                 ComboBox command = Get<ComboBox>(main, "comboBoxCOMM");
@@ -309,6 +309,8 @@ namespace SW2001Appli.Tests
             });
             Assert.Equal("123456789\r\nTimeout or Command Error\r\n", log);
             Assert.Equal(":SYST:SER?|:NO:SUCH?", history);
+            // An unknown query gets no reply; the timeout counts as a lost connection.
+            Assert.Equal(new[] { Properties.Resources.CommError }, run.Messages);
         }
 
         [Fact]
