@@ -15,6 +15,7 @@ namespace SW2001Appli
         private Form_Version from_Version;
         private Form_ConnectMessage form_Connect;
         private Form_PanelMessage panelMessage;
+        private Form_Debug form_Debug;
 
         /// <summary>
         /// True while the settings tabs are shown.
@@ -73,6 +74,8 @@ namespace SW2001Appli
         //タイマー
         Timer timer;
         Setting setting;
+        //リモート制御（制御プログラムとのIPC）
+        IPC ipc;
         RadioButton[] radioButton_INPUT;
         Label[] chLabel;
         Color[,] chColor;
@@ -102,6 +105,7 @@ namespace SW2001Appli
             //Timer初期化
             timer = new Timer(this);
             setting = new Setting(this);
+            KeyDown += new KeyEventHandler(Form_Main_KeyDown);
         }
 
         private async void Form_Main_Load(object sender, EventArgs e)
@@ -210,6 +214,8 @@ namespace SW2001Appli
                                                 // only after every read has succeeded.
                                                 radioButtonDisplayUpdate_ON.Checked = true;
                                             }
+                                            // リモート制御の開始
+                                            ipc = new IPC(this);
                                             readOk = true;
                                         }
                                     }
@@ -389,6 +395,13 @@ namespace SW2001Appli
 
             // 遠隔解除
             Command_SW2001.Local();
+
+            // リモート制御の終了（ID送信を止め、次の接続のためにチャンネルを解除）
+            if (ipc != null)
+            {
+                ipc.Flag_sendstop = true;
+                ipc.UnregisterChannel();
+            }
         }
 
 
@@ -750,6 +763,18 @@ namespace SW2001Appli
             from_Version.Dispose();
             //画面の表示を戻す
             Visible = true;
+        }
+
+        /// <summary>
+        /// Ctrl+Shift+D: デバッグ画面表示（開いている間は1つだけ）
+        /// </summary>
+        private void Form_Main_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.Shift | Keys.D) && (form_Debug == null || form_Debug.IsDisposed))
+            {
+                form_Debug = new Form_Debug(this);
+                form_Debug.Show(this);
+            }
         }
 
         /// <summary>

@@ -43,6 +43,12 @@ namespace SW2001Appli
 
         private Task sendTask;
 
+        /// <summary>
+        /// Channels are registered with security where the runtime gives it (.NET Framework).
+        /// Mono's IPC channel (a Unix socket) is not securable and refuses registration with it.
+        /// </summary>
+        private static readonly bool secure = Type.GetType("Mono.Runtime") == null;
+
         public IPC(Form_Main mainForm)
         {
             this.mainForm = mainForm;
@@ -52,9 +58,11 @@ namespace SW2001Appli
             // name.
             ID = rd.Next(1000).ToString();
             //IPCのクライアントチャンネルを設定
-            clientChannel = new IpcClientChannel();
+            // Named as .NET Framework names it by default: Mono names both IPC channels "unix"
+            // and would refuse the server channel below as already registered.
+            clientChannel = new IpcClientChannel(new System.Collections.Hashtable { ["name"] = "ipc client" }, null);
             //チャンネルの登録
-            ChannelServices.RegisterChannel(clientChannel, true);
+            ChannelServices.RegisterChannel(clientChannel, secure);
 
             //IPCサーバを作成(リモート側からローカル側にアクセスする用)
             c_msg = (IpcInfo)Activator.GetObject(typeof(IpcInfo), "ipc://processtrancetest/CtoS");
@@ -66,7 +74,7 @@ namespace SW2001Appli
             //通信チャンネルの設定
             servChannel = new IpcServerChannel("processtrancetest" + "_" + ID);
             //チャンネルの登録
-            ChannelServices.RegisterChannel(servChannel, true);
+            ChannelServices.RegisterChannel(servChannel, secure);
 
 
             //IPC通信クラス
