@@ -688,7 +688,7 @@ namespace SW2001Appli
             // textBoxMac6
             // 
             this.textBoxMac6.Location = new System.Drawing.Point(168, 51);
-            this.textBoxMac6.MaximumSize = new System.Drawing.Size(20, 4);
+            this.textBoxMac6.MaximumSize = new System.Drawing.Size(20, 0);
             this.textBoxMac6.Name = "textBoxMac6";
             this.textBoxMac6.Size = new System.Drawing.Size(20, 19);
             this.textBoxMac6.TabIndex = 16;
@@ -698,7 +698,7 @@ namespace SW2001Appli
             // textBoxMac5
             // 
             this.textBoxMac5.Location = new System.Drawing.Point(142, 51);
-            this.textBoxMac5.MaximumSize = new System.Drawing.Size(20, 4);
+            this.textBoxMac5.MaximumSize = new System.Drawing.Size(20, 0);
             this.textBoxMac5.Name = "textBoxMac5";
             this.textBoxMac5.Size = new System.Drawing.Size(20, 19);
             this.textBoxMac5.TabIndex = 15;
@@ -708,7 +708,7 @@ namespace SW2001Appli
             // textBoxMac4
             // 
             this.textBoxMac4.Location = new System.Drawing.Point(116, 51);
-            this.textBoxMac4.MaximumSize = new System.Drawing.Size(20, 4);
+            this.textBoxMac4.MaximumSize = new System.Drawing.Size(20, 0);
             this.textBoxMac4.Name = "textBoxMac4";
             this.textBoxMac4.Size = new System.Drawing.Size(20, 19);
             this.textBoxMac4.TabIndex = 14;
@@ -719,7 +719,7 @@ namespace SW2001Appli
             // 
             this.textBoxMac3.Enabled = false;
             this.textBoxMac3.Location = new System.Drawing.Point(73, 51);
-            this.textBoxMac3.MaximumSize = new System.Drawing.Size(20, 4);
+            this.textBoxMac3.MaximumSize = new System.Drawing.Size(20, 0);
             this.textBoxMac3.Name = "textBoxMac3";
             this.textBoxMac3.Size = new System.Drawing.Size(20, 19);
             this.textBoxMac3.TabIndex = 13;
@@ -730,7 +730,7 @@ namespace SW2001Appli
             // 
             this.textBoxMac2.Enabled = false;
             this.textBoxMac2.Location = new System.Drawing.Point(47, 51);
-            this.textBoxMac2.MaximumSize = new System.Drawing.Size(20, 4);
+            this.textBoxMac2.MaximumSize = new System.Drawing.Size(20, 0);
             this.textBoxMac2.Name = "textBoxMac2";
             this.textBoxMac2.Size = new System.Drawing.Size(20, 19);
             this.textBoxMac2.TabIndex = 12;
@@ -741,7 +741,7 @@ namespace SW2001Appli
             // 
             this.textBoxMac1.Enabled = false;
             this.textBoxMac1.Location = new System.Drawing.Point(21, 51);
-            this.textBoxMac1.MaximumSize = new System.Drawing.Size(20, 4);
+            this.textBoxMac1.MaximumSize = new System.Drawing.Size(20, 0);
             this.textBoxMac1.Name = "textBoxMac1";
             this.textBoxMac1.Size = new System.Drawing.Size(20, 19);
             this.textBoxMac1.TabIndex = 10;

@@ -114,8 +114,12 @@ namespace SW2001Unit
         public LanConfig Lan = new LanConfig();
         public LanConfig LanInUse = new LanConfig();
 
-        // ---- FPGA register file: a plain store for now, read back as written ----
+        // ---- FPGA register file: read back as written, except the registers with a meaning
+        // (see ReadRegister and WriteRegister) ----
         public readonly Dictionary<uint, uint> Registers = new Dictionary<uint, uint>();
+        public readonly Dictionary<uint, uint> Counters = new Dictionary<uint, uint>();    // by counter address
+        public readonly Dictionary<uint, uint> Flash = new Dictionary<uint, uint>();       // firmware, by flash address
+        private readonly Level?[] load = new Level?[Settings.MAX_CH];                      // register 0x02000030
 
         // ---- relay sequence ----
         private static readonly Stopwatch clock = Stopwatch.StartNew();
@@ -255,7 +259,11 @@ namespace SW2001Unit
 
         private bool Refusing => Status == RelayStatus.DISCHARGE || Status == RelayStatus.INTERLOCKED;
 
-        /// <summary>*TRG: refused while a discharge runs or the interlock holds.</summary>
+        /// <summary>
+        /// *TRG: refused while a discharge runs or the interlock holds. Each close counts on the
+        /// relays it closes: channel ch's H and H' counters (addresses 16 * (ch - 1) + 0 and + 8,
+        /// as Form_Debug.displayCounter reads them) for HIGH, L and L' (+ 4 and + 12) for LOW.
+        /// </summary>
         public void Close()
         {
             if (Refusing || Status == RelayStatus.TEST_OUTPUT || Status == RelayStatus.TEST_INPUT)
@@ -263,6 +271,15 @@ namespace SW2001Unit
                 throw new UnitError(UnitError.EXECUTE, "cannot close while " + Status);
             }
             EnterPhase(RelayStatus.CH_DELAY, Present.ChDelay, RelayStatus.SWITCHED);
+            for (int ch = 0; ch < Channels; ch++)
+            {
+                if (Present.Output[ch] == Level.OFF) { continue; }
+                foreach (uint offset in Present.Output[ch] == Level.HIGH ? new uint[] { 0, 8 } : new uint[] { 4, 12 })
+                {
+                    Counters.TryGetValue((uint)ch * 16 + offset, out uint count);
+                    Counters[(uint)ch * 16 + offset] = count + 1;
+                }
+            }
         }
 
         /// <summary>
@@ -360,16 +377,27 @@ namespace SW2001Unit
         private static int Code(Level level) => level == Level.HIGH ? 2 : level == Level.LOW ? 1 : 4;
 
         /// <summary>
-        /// :FACT:SYST:FPGA:MONI?: lamp mask, six words of four channels (channel 4k+1..4k+4 of
-        /// word k at bits 0, 3, 8, 11), relay state. While closing or switched each channel shows
-        /// its output level and the input lamps light (OutPd: AC PD on, ST9200 fitted, input
-        /// HIPOT); a channel of the selected input pair shows 0 (grey, in use as input). During a
-        /// discharge the channels with a discharge level show it. Open channels show 4 (white,
-        /// off); channels beyond the fitted count show 0.
+        /// :FACT:SYST:FPGA:MONI?: lamp mask, six words of four channels (RelayWord), relay state.
         /// </summary>
         public string Monitor()
         {
             RelayStatus status = Status;
+            int[] codes = new int[Settings.MAX_CH];
+            int lamps = Relays(status, codes);
+            return string.Format("{0:X4},{1:X4},{2:X4},{3:X4},{4:X4},{5:X4},{6:X4},{7}",
+                lamps, RelayWord(codes, 0), RelayWord(codes, 1), RelayWord(codes, 2), RelayWord(codes, 3),
+                RelayWord(codes, 4), RelayWord(codes, 5), (int)status);
+        }
+
+        /// <summary>
+        /// The lamp mask, and each channel's 3-bit code into codes. While closing or switched
+        /// each channel shows its output level and the input lamps light (OutPd: AC PD on, ST9200
+        /// fitted, input HIPOT); a channel of the selected input pair shows 0 (grey, in use as
+        /// input). During a discharge the channels with a discharge level show it. Open channels
+        /// show 4 (white, off); channels beyond the fitted count show 0.
+        /// </summary>
+        private int Relays(RelayStatus status, int[] codes)
+        {
             bool closed = status == RelayStatus.CH_DELAY || status == RelayStatus.SWITCHED;
             int pair = PairFirstChannel(Present.Input);
 
@@ -382,8 +410,6 @@ namespace SW2001Unit
             if (status == RelayStatus.TEST_INPUT) { lamps |= InputLamp(testInput); }
             if (protect) { lamps |= 0x200; }
 
-            int[] words = new int[6];
-            int[] shift = { 0, 3, 8, 11 };
             for (int ch = 0; ch < Settings.MAX_CH; ch++)
             {
                 int code = 4;
@@ -392,22 +418,160 @@ namespace SW2001Unit
                 else if (closed) { code = Code(Present.Output[ch]); }
                 else if (status == RelayStatus.DISCHARGE) { code = Code(Present.Discharge[ch]); }
                 else if (status == RelayStatus.TEST_OUTPUT && ch == testChannel - 1) { code = 2; }
-                words[ch / 4] |= code << shift[ch % 4];
+                codes[ch] = code;
             }
-            return string.Format("{0:X4},{1:X4},{2:X4},{3:X4},{4:X4},{5:X4},{6:X4},{7}",
-                lamps, words[0], words[1], words[2], words[3], words[4], words[5], (int)status);
+            return lamps;
         }
 
-        /// <summary>Register read; an address never written reads 0. A 16-bit read gives the low half.</summary>
+        /// <summary>Word k of MONI? and register 0x02000032 + 2k: channels 4k+1..4k+4 at bits 0, 3, 8, 11.</summary>
+        private static int RelayWord(int[] codes, int k) =>
+            codes[4 * k] | codes[4 * k + 1] << 3 | codes[4 * k + 2] << 8 | codes[4 * k + 3] << 11;
+
+        /// <summary>
+        /// Register 0x02000040 + 4k, word k of the 128 relay monitor bits in Form_Debug's order
+        /// (initMonSetting): channel ch's H, L, H', L' at bits 4 (ch - 1) to 4 (ch - 1) + 3 (H and H'
+        /// on for code 2, L and L' for code 1), then from bit 96 two bits each for HIPOT, IMPULSE,
+        /// Trig (none here), PD, RESISTANCE, LCR and Protect, from the lamps.
+        /// </summary>
+        private static uint MonitorWord(int k, int lamps, int[] codes)
+        {
+            uint[] words = new uint[4];
+            void On(int bit) => words[bit / 32] |= 1u << (bit % 32);
+            for (int ch = 0; ch < Settings.MAX_CH; ch++)
+            {
+                if (codes[ch] == 2) { On(4 * ch); On(4 * ch + 2); }
+                if (codes[ch] == 1) { On(4 * ch + 1); On(4 * ch + 3); }
+            }
+            int[] lampBits = { 0x1, 0x2, 0, 0x100, 0x4, 0x8, 0x200 };
+            for (int i = 0; i < lampBits.Length; i++)
+            {
+                if ((lamps & lampBits[i]) != 0) { On(96 + 2 * i); On(97 + 2 * i); }
+            }
+            return words[k];
+        }
+
+        // Registers with a meaning (Form_Debug, Debug.cs).
+        private const uint COUNTER_SELECT = 0x02000000, OPEN = 0x02000002, CLOSE = 0x02000004,
+            COUNTER_RESET = 0x0200000C, DISCHARGE = 0x0200001C, AC_PD = 0x0200002A, INPUTS = 0x0200002E,
+            LOAD = 0x02000030, RELAY_WORDS = 0x02000032, MONITOR_WORDS = 0x02000040, COUNTER = 0x02000054,
+            LAMPS = 0x01000014, PULSE_TIME = 0x01000000, CHANNEL_DELAY = 0x02000014, PROTECT_DISCHARGE = 0x02000016,
+            SPEED_DISCHARGE = 0x02000018, FLASH_WINDOW = 0x04000000, FLASH_ADDRESS = 0x04008000,
+            FLASH_STATUS = 0x04008008, FLASH_COMMAND = 0x0400800C;
+
+        /// <summary>0x04000000-0x04007FFC is a window onto flash from the address in 0x04008000.</summary>
+        private static bool InFlashWindow(uint address) => address >= FLASH_WINDOW && address < FLASH_WINDOW + 0x8000;
+
+        private uint FlashAddress(uint address)
+        {
+            Registers.TryGetValue(FLASH_ADDRESS, out uint start);
+            return start + (address - FLASH_WINDOW);
+        }
+
+        /// <summary>
+        /// Register read; an address never written reads 0, flash never written reads erased
+        /// (0xFFFFFFFF). A 16-bit read gives the low half. Inputs, AC PD, relay words, lamps
+        /// (bit 0 power, bit 1 danger while closed) and monitor words show the relay state; the
+        /// timers are the present settings; 0x02000054 is the counter selected in 0x02000000; the
+        /// flash status is always ready (bit 4), never busy (bits 0-1).
+        /// </summary>
         public uint ReadRegister(int width, uint address)
         {
-            Registers.TryGetValue(address, out uint value);
+            RelayStatus status = Status;
+            int[] codes = new int[Settings.MAX_CH];
+            int lamps = Relays(status, codes);
+            uint value;
+            if (InFlashWindow(address))
+            {
+                value = Flash.TryGetValue(FlashAddress(address), out uint word) ? word : 0xFFFFFFFF;
+            }
+            else if (address >= RELAY_WORDS && address < RELAY_WORDS + 12 && address % 2 == 0)
+            {
+                value = (uint)RelayWord(codes, (int)(address - RELAY_WORDS) / 2);
+            }
+            else if (address >= MONITOR_WORDS && address < MONITOR_WORDS + 16 && address % 4 == 0)
+            {
+                value = MonitorWord((int)(address - MONITOR_WORDS) / 4, lamps, codes);
+            }
+            else
+            {
+                switch (address)
+                {
+                    case INPUTS: value = (uint)lamps & 0xF; break;
+                    case AC_PD: value = (uint)lamps >> 8 & 1; break;
+                    case LAMPS: value = status == RelayStatus.CH_DELAY || status == RelayStatus.SWITCHED ? 3u : 1u; break;
+                    case PULSE_TIME: value = (uint)Present.PulseTime; break;
+                    case CHANNEL_DELAY: value = (uint)Present.ChDelay; break;
+                    case PROTECT_DISCHARGE: value = (uint)Present.ProtectDischarge; break;
+                    case SPEED_DISCHARGE: value = (uint)Present.SpeedDischarge; break;
+                    case FLASH_STATUS: value = 0x10; break;
+                    case COUNTER:
+                        Registers.TryGetValue(COUNTER_SELECT, out uint counter);
+                        Counters.TryGetValue(counter, out value);
+                        break;
+                    default: Registers.TryGetValue(address, out value); break;
+                }
+            }
             return width == 16 ? value & 0xFFFF : value;
         }
 
+        /// <summary>
+        /// Register write, kept for reading back. Writes with a meaning: 0x0200002E selects the
+        /// input by its bit (0x0001 HIPOT .. 0x0080 CH7_8, lowest set bit), 0x0200002A bit 0 sets
+        /// AC PD, 0x02000030 loads one channel ((selection &lt;&lt; 8) + (group &lt;&lt; 3) + position,
+        /// selection 4 off, 2 HIGH, 1 LOW), bit 0 of 0x02000004 closes with the loaded channels as
+        /// outputs, of 0x0200001C discharges with them as discharge levels, of 0x02000002 opens
+        /// (each strobe drops the loads); 0x0200000C resets the counter at that address; the
+        /// timers set the present settings; the flash window writes flash; 0x0400800C erase
+        /// commands (0xF9B..... subsector, 0xF9C..... bulk) erase all of it.
+        /// </summary>
         public void WriteRegister(int width, uint address, uint data)
         {
-            Registers[address] = width == 16 ? data & 0xFFFF : data;
+            data = width == 16 ? data & 0xFFFF : data;
+            if (InFlashWindow(address))
+            {
+                Flash[FlashAddress(address)] = data;
+                return;
+            }
+            Registers[address] = data;
+            switch (address)
+            {
+                case INPUTS:
+                    Input input = Input.OFF;
+                    for (int bit = 7; bit >= 0; bit--)
+                    {
+                        if ((data >> bit & 1) != 0) { input = (Input)(bit + 1); }
+                    }
+                    SetInput(input);
+                    break;
+                case AC_PD: Present.AcPd = (data & 1) != 0; break;
+                case LOAD:
+                    int ch = ((int)(data >> 3 & 0x1F) - 1) * 4 + (int)(data & 7) - 1;
+                    if (ch < 0 || ch >= Channels || (data & 7) == 0 || (data & 7) > 4)
+                    {
+                        throw new UnitError(UnitError.COMMAND, "no channel in load " + data);
+                    }
+                    load[ch] = (data >> 8 & 7) == 2 ? Level.HIGH : (data >> 8 & 7) == 1 ? Level.LOW : Level.OFF;
+                    break;
+                case CLOSE: if ((data & 1) != 0) { ApplyLoads(Present.Output); Close(); } break;
+                case DISCHARGE: if ((data & 1) != 0) { ApplyLoads(Present.Discharge); StartDischarge(); } break;
+                case OPEN: if ((data & 1) != 0) { ApplyLoads(new Level[Settings.MAX_CH]); Open(); } break;
+                case COUNTER_RESET: Counters.Remove(data); break;
+                case PULSE_TIME: Present.PulseTime = (int)data; break;
+                case CHANNEL_DELAY: Present.ChDelay = (int)data; break;
+                case PROTECT_DISCHARGE: Present.ProtectDischarge = (int)data; break;
+                case SPEED_DISCHARGE: Present.SpeedDischarge = (int)data; break;
+                case FLASH_COMMAND: if (data >> 20 == 0xF9B || data >> 20 == 0xF9C) { Flash.Clear(); } break;
+            }
+        }
+
+        /// <summary>The loaded channels take their level in levels; the loads are then dropped.</summary>
+        private void ApplyLoads(Level[] levels)
+        {
+            for (int ch = 0; ch < load.Length; ch++)
+            {
+                if (load[ch].HasValue) { levels[ch] = load[ch].Value; }
+            }
+            Array.Clear(load, 0, load.Length);
         }
 
         #endregion
