@@ -38,12 +38,16 @@ namespace SW2001Appli.Tests
 
         public void Dispose() => Directory.Delete(dir, true);
 
-        /// <summary>Runs job on the debug window that Ctrl+Shift+D opens over the main window.</summary>
+        /// <summary>
+        /// Runs job on the debug window that Ctrl+Shift+D opens over the main window, for a user
+        /// who has chosen an output folder (ProgramRun puts the setting back).
+        /// </summary>
         private ProgramRun Run(Action<Form_Debug, Form_Main> job, ProgramRun run = null)
         {
             run = run ?? new ProgramRun();
             run.Job = main =>
             {
+                Properties.Settings.Default.outputPath = dir;
                 ProgramRun.Call(main, "OnKeyDown", new KeyEventArgs(Keys.Control | Keys.Shift | Keys.D));
                 Form_Debug debug = Application.OpenForms.OfType<Form_Debug>().Single(f => f.Owner == main);
                 job(debug, main);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -58,7 +59,27 @@ namespace SW2001Appli.Tests
             }
         }
 
+        /// <summary>
+        /// The main window saves the settings as it closes; they are put back as they were after
+        /// the run, so that no run leaves them changed for the next.
+        /// </summary>
         public ProgramRun Start(params string[] args)
+        {
+            Properties.Settings settings = Properties.Settings.Default;
+            Dictionary<string, object> saved = settings.Properties.Cast<SettingsProperty>().ToDictionary(p => p.Name, p => settings[p.Name]);
+            try
+            {
+                return Run(args);
+            }
+            finally
+            {
+                foreach (KeyValuePair<string, object> setting in saved)
+                    settings[setting.Key] = setting.Value;
+                settings.Save();
+            }
+        }
+
+        private ProgramRun Run(string[] args)
         {
             Program.form_intf = new Form_Interface(args);
             Program.form_intf.Shown += (sender, e) => connectWindowShown = true;
