@@ -259,7 +259,13 @@ namespace SW2001Unit
             // ---- relays ----
             Setting(":RELAY:INPUT", v => unit.SetInput((Input)Word(v, inputNames)), () => P().Input.ToString());
             Setting(":RELAY:ACPD", v => P().AcPd = OnOff(v), () => OnOff(P().AcPd));
-            Set(":RELAY:CH", 2, a => P().Output[Channel(a[0]) - 1] = (Level)Word(a[1], levelNames));
+            // A plain output takes the channel out of discharge.
+            Set(":RELAY:CH", 2, a =>
+            {
+                int ch = Channel(a[0]) - 1;
+                P().Output[ch] = (Level)Word(a[1], levelNames);
+                P().Discharge[ch] = Level.OFF;
+            });
             Query(":RELAY:CH?", 1, a => P().Output[Channel(a[0]) - 1].ToString());
             Set(":DISCHARGE:CH", 2, a => P().Discharge[Channel(a[0]) - 1] = (Level)Word(a[1], levelNames));
             Query(":DISCHARGE:CH?", 1, a => P().Discharge[Channel(a[0]) - 1].ToString());
@@ -315,7 +321,7 @@ namespace SW2001Unit
             // ---- FPGA registers and monitor ----
             Set(":FACTORY:SYSTEM:FPGA:WRITE", 3, a => unit.WriteRegister(Width(a[0]), Number(a[1]), Number(a[2])));
             Query(":FACTORY:SYSTEM:FPGA:READ?", 2, a => "0x" + unit.ReadRegister(Width(a[0]), Number(a[1]))
-                .ToString(Width(a[0]) == 16 ? "X4" : "X8", CultureInfo.InvariantCulture));
+                .ToString("X" + Width(a[0]) / 4, CultureInfo.InvariantCulture));
             Query(":FACTORY:SYSTEM:FPGA:MONITOR?", 0, a => unit.Monitor());
 
             // ---- tests (Form_Debug) ----
@@ -351,8 +357,8 @@ namespace SW2001Unit
 
         private static int Width(string text)
         {
-            int width = Int(text, 16, 32);
-            return width == 16 || width == 32 ? width : throw Bad("width must be 16 or 32");
+            int width = Int(text, 8, 32);
+            return width == 8 || width == 16 || width == 32 ? width : throw Bad("width must be 8, 16 or 32");
         }
 
         /// <summary>"xx-xx-xx-xx-xx-xx", six hex pairs; kept upper case.</summary>

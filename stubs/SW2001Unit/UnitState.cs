@@ -469,7 +469,7 @@ namespace SW2001Unit
 
         /// <summary>
         /// Register read; an address never written reads 0, flash never written reads erased
-        /// (0xFFFFFFFF). A 16-bit read gives the low half. Inputs, AC PD, relay words, lamps
+        /// (0xFFFFFFFF). A 16-bit read gives the low half, an 8-bit read the low byte. Inputs, AC PD, relay words, lamps
         /// (bit 0 power, bit 1 danger while closed) and monitor words show the relay state; the
         /// timers are the present settings; 0x02000054 is the counter selected in 0x02000000; the
         /// flash status is always ready (bit 4), never busy (bits 0-1).
@@ -511,8 +511,11 @@ namespace SW2001Unit
                     default: Registers.TryGetValue(address, out value); break;
                 }
             }
-            return width == 16 ? value & 0xFFFF : value;
+            return Mask(width, value);
         }
+
+        /// <summary>The low width bits of value (8, 16 or 32).</summary>
+        private static uint Mask(int width, uint value) => width == 32 ? value : value & ((1u << width) - 1);
 
         /// <summary>
         /// Register write, kept for reading back. Writes with a meaning: 0x0200002E selects the
@@ -526,7 +529,7 @@ namespace SW2001Unit
         /// </summary>
         public void WriteRegister(int width, uint address, uint data)
         {
-            data = width == 16 ? data & 0xFFFF : data;
+            data = Mask(width, data);
             if (InFlashWindow(address))
             {
                 Flash[FlashAddress(address)] = data;
