@@ -129,6 +129,7 @@ namespace SW2001Appli
                     string data = e.DATA;
                     Task flg = new Task(() =>
                     {
+                        Command_SW2001.ExecuteRelayClose();
                     });
                     flg.Start();
                     break;

@@ -10,6 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using IpcCommunication;
+using SW2001Unit;
 using Xunit;
 
 namespace SW2001Appli.Tests
@@ -69,6 +70,8 @@ namespace SW2001Appli.Tests
                         send("remote");
                         Assert.True(all(false));
                         Until(() => received.Contains("setting No:" + id + ",???"));
+                        send("trg");
+                        Until(() => { lock (fixture.Unit) return fixture.Unit.Status == RelayStatus.SWITCHED; });
                         send("local");
                         Assert.True(all(true));
                         send("remote");
