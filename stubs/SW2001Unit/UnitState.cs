@@ -469,10 +469,10 @@ namespace SW2001Unit
 
         /// <summary>
         /// Register read; an address never written reads 0, flash never written reads erased
-        /// (0xFFFFFFFF). A 16-bit read gives the low half, an 8-bit read the low byte. Inputs, AC PD, relay words, lamps
-        /// (bit 0 power, bit 1 danger while closed) and monitor words show the relay state; the
-        /// timers are the present settings; 0x02000054 is the counter selected in 0x02000000; the
-        /// flash status is always ready (bit 4), never busy (bits 0-1).
+        /// (0xFFFFFFFF). A 16-bit read gives the low half, an 8-bit read the low byte. Inputs,
+        /// AC PD, relay words, lamps (bit 0 power, bit 1 danger while closed) and monitor words
+        /// show the relay state; the timers are the present settings; 0x02000054 is the counter
+        /// selected in 0x02000000; the flash status is always ready (bit 4), never busy (bits 0-1).
         /// </summary>
         public uint ReadRegister(int width, uint address)
         {
