@@ -60,10 +60,10 @@ namespace StringExtensions
         }
 
         /// <summary>
-        /// The default "0" is not a standard DateTime format, so callers pass an explicit pattern
-        /// such as "yyyy-MM-dd_HH-mm-ss".
+        /// The default "G" is the general date and time; callers may pass a pattern such as
+        /// "yyyy-MM-dd_HH-mm-ss".
         /// </summary>
-        public static string ValueToString(this DateTime val, string format = "0")
+        public static string ValueToString(this DateTime val, string format = "G")
         {
             return val.ToString(format, CultureInfo.InvariantCulture);
         }
