@@ -160,11 +160,10 @@ namespace Communication
         private bool CheckESR()
         {
             bool result = false;
-            // This send result is always overwritten by the parse below, so a failed send shows up
-            // as a parse failure of the old buffer.
+            // A failed send leaves the old reply in MsgBuf, so that is not parsed and the check fails.
             result = intf.SendQueryMsg("*ESR?");
             byte val;
-            if (TryParse.StringToValue(intf.MsgBuf, out val))
+            if (result && TryParse.StringToValue(intf.MsgBuf, out val))
             {
                 if ((val & 0x10) == 0x10)
                 {

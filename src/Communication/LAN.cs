@@ -37,6 +37,7 @@ namespace Communication
             catch (Exception e)
             {
                 errMsg = e.Message;
+                LanSocket?.Close();
             }
             return result;
         }
