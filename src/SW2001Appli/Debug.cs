@@ -463,6 +463,7 @@ namespace SW2001Appli
                 // adr is sent as decimal text, e.g. 67141632 for 0x04008000.
                 if (Write("32", "0x04008000", adr.ToString(), false) == false)
                 {
+                    CloseStream();
                     return false;
                 }
 
@@ -476,7 +477,11 @@ namespace SW2001Appli
                         break;
                     }
                     // 読み込んだ値を記録
-                    OutputStreamLine(Program.form_intf.rcvMsg);
+                    if (OutputStreamLine(Program.form_intf.rcvMsg) == false)
+                    {
+                        result = false;
+                        break;
+                    }
                     count++;
 
                     // 最終アドレスまで読んだら打ち切る
@@ -544,7 +549,7 @@ namespace SW2001Appli
                 }
 
                 /* 波形データ 0x04000000-0x04007FFC */
-                for (uint wvdataadr = 0x04000000; wvdataadr <= 0x04007FFF; wvdataadr += 4)
+                for (uint wvdataadr = 0x04000000; wvdataadr <= 0x04007FFF && dat_count < count; wvdataadr += 4)
                 {
                     idle_sw.Restart();
                     write_sw.Restart();
@@ -572,7 +577,7 @@ namespace SW2001Appli
                 debugForm.disp(dat_count);
 
                 // 履歴を全て書き込んだら次のワードへ。
-            } while (adr != 0x040397FC);
+            } while (adr != 0x040397FC && dat_count < count);
 
             result = true;
             return result;

@@ -398,9 +398,11 @@ namespace SW2001Appli
                 check.Checked = false;
             }
             // comboBoxErr_SelectedIndexChanged skips one event while this flag is set, so
-            // resetting the combo does not write the LED register.
+            // resetting the combo does not write the LED register. A combo already at 0 raises no
+            // event, so the flag is cleared here too.
             Flag_errLed = true;
             comboBoxErr.SelectedIndex = 0;
+            Flag_errLed = false;
         }
 
         private void comboBoxErr_SelectedIndexChanged(object sender, EventArgs e)

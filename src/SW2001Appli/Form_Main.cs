@@ -1199,9 +1199,9 @@ namespace SW2001Appli
 
         /// <summary>
         /// Only channels 1 to 8 can be paired with an input, and choosing a pair hides that pair's
-        /// output label and discharge box. Unless called at power on, the stored level of every
-        /// visible channel 1 to 8 is sent again, as a discharge where that box is checked. The
-        /// first failed send stops the loop.
+        /// output label and discharge box; channels above chNum stay hidden. Unless called at power
+        /// on, the stored level of every visible channel 1 to 8 is sent again, as a discharge where
+        /// that box is checked. The first failed send stops the loop.
         /// </summary>
         private void SetCh1_8Visible(int input, bool bPowerOn = false)
         {
@@ -1253,12 +1253,18 @@ namespace SW2001Appli
                     checkBoxCh8.Visible = false;
                     break;
             }
+            // Channels above chNum do not exist and stay hidden.
+            for (int i = chNum; i < 8; i++)
+            {
+                relayOut[i].Visible = false;
+                relayDischarge[i].Visible = false;
+            }
 
             // Relay Set
             if (!bPowerOn)
             {
-                // At most one pair is hidden, so at least six channels are sent and ret reflects
-                // the last send.
+                // At most one pair and the channels above chNum are hidden, so at least two
+                // channels are sent and ret reflects the last send.
                 bool ret = false;
                 for (int i = 0; i < 8; i++)
                 {
@@ -1422,6 +1428,7 @@ namespace SW2001Appli
             if (!ret)
             {
                 MessageCommunicationError();
+                return;
             }
 
             relayChSet[idx] = tmp;

@@ -795,9 +795,10 @@ namespace SW2001Appli
 
         public async void MeasTimer_Start(int interval)
         {
-            cancelTokenSource = new CancellationTokenSource();
+            // The run keeps its own source, so a restart's new one is not the one it disposes.
+            var source = cancelTokenSource = new CancellationTokenSource();
 
-            var cToken = cancelTokenSource.Token;
+            var cToken = source.Token;
             // Progress must be created here, on the calling thread, so that its callbacks are
             // marshalled back to that thread.
             var progress = new Progress<long>(CallbackFromProgress);
@@ -808,6 +809,7 @@ namespace SW2001Appli
             // The token is passed to Task.Run as well, so if it is cancelled before the task
             // starts, the await throws instead of returning a result.
             result = await Task.Run(() => MeasTimer(progress, progressError, interval, cToken), cToken);
+            source.Dispose();
 
             // This runs only after the loop has returned, which happens once MeasTimer_Stop
             // requests cancellation.
@@ -850,10 +852,6 @@ namespace SW2001Appli
                 {
                     // 処理タイマー停止
                     sw_all.Stop();
-                    // Cancelling again is harmless, but disposing here means MeasTimer_Stop must
-                    // not be called again for this run until MeasTimer_Start creates a new source.
-                    cancelTokenSource.Cancel();
-                    cancelTokenSource.Dispose();
 
                     return true;
                 }

@@ -325,11 +325,11 @@ namespace SW2001Appli
 
         public bool SettingDataGet(SETTING setting, ref decimal para)
         {
-            // ret is never set to true, so this returns false even after para has been filled.
             bool ret = false;
             if (setting == SETTING.PORT)
             {
                 para = settingSystemData.Port;
+                ret = true;
             }
             else
             {
@@ -341,8 +341,8 @@ namespace SW2001Appli
 
         public bool SettingDataGet(SETTING setting, ref string para)
         {
-            // para is filled for every known setting, but the method still always returns false.
-            bool ret = false;
+            // para is filled for every known setting, and only an unknown one returns false.
+            bool ret = true;
             switch (setting)
             {
                 case SETTING.IPADDRESS: para = settingSystemDataString.IP; break;

@@ -221,6 +221,13 @@ namespace SW2001Appli.Tests
             });
             Assert.Equal(new[] { "出力しました。" }, run.Messages);
             Assert.Equal(words, Written(unit.FpgaMain + ".txt"));
+
+            // A CSV shorter than the flash range writes its own lines and no more.
+            File.WriteAllLines(csv, words.Take(3));
+            run = Run((debug, main) =>
+                ProgramRun.Call(Get<TabPage>(debug, "tabPageFPGA_VUP"), "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { csv }), 0, 0, 0, DragDropEffects.All, DragDropEffects.Move)));
+            Assert.Equal(new[] { "書き込み完了です。再起動します。" }, run.Messages);
+            Assert.Equal(words.Take(3), unit.Flash.OrderBy(w => w.Key).Select(w => string.Format("0x{0:X8}", w.Value)));
         }
 
         [Fact]
@@ -324,6 +331,10 @@ namespace SW2001Appli.Tests
                 Assert.Equal(0, Get<ComboBox>(debug, "comboBoxCh6").SelectedIndex);
                 Assert.False(Get<CheckBox>(debug, "checkBoxCh23").Checked);
                 Assert.Equal(0, Get<ComboBox>(debug, "comboBoxErr").SelectedIndex);
+                // A reset with the combo already at 0 changes nothing, so the next choice is written.
+                Click(debug, "buttonSettingReset");
+                Get<ComboBox>(debug, "comboBoxErr").SelectedIndex = 1;
+                Assert.Equal(0x0007u, unit.Registers[0x01000016]);
             });
         }
 

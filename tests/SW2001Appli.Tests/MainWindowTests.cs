@@ -68,6 +68,19 @@ namespace SW2001Appli.Tests
             });
             Assert.Equal(Input.HIPOT, unit.Present.Input);
             Assert.True(unit.Present.AcPd);
+
+            // A four-channel unit: a pair leaves channels 5 to 8 hidden and unsent.
+            lock (unit)
+                unit.Channels = 4;
+            ProgramRun run = Run(main =>
+            {
+                Get<RadioButton>(main, "radioButtonCH1_2").PerformClick();
+                Assert.False(Get<Label>(main, "labelCh5").Visible);
+                Assert.False(Get<CheckBox>(main, "checkBoxCh8").Visible);
+                Assert.True(Get<Label>(main, "labelCh3").Visible);
+            });
+            Assert.Equal(Input.CH1_2, unit.Present.Input);
+            Assert.Empty(run.Messages);
         }
 
         [Fact]
@@ -84,6 +97,14 @@ namespace SW2001Appli.Tests
                 discharge.Checked = true;
                 Click(main, "checkBoxCh_Click", discharge);
                 ClickLabel(main, 4, MouseButtons.Right);
+
+                // A refused output leaves the label as the unit has it.
+                lock (unit)
+                    unit.Channels = 2;
+                ClickLabel(main, 3, MouseButtons.Left);
+                Assert.Equal(Color.White, Get<Label>(main, "labelCh3").BackColor);
+                lock (unit)
+                    unit.Channels = 24;
             });
             Assert.Equal(new[] { Level.HIGH, Level.LOW, Level.OFF, Level.OFF }, unit.Present.Output.Take(4).ToArray());
             Assert.Equal(Level.LOW, unit.Present.Discharge[3]);
@@ -131,8 +152,17 @@ namespace SW2001Appli.Tests
         [Fact]
         public void RelayMonitorFollowsTheUnitByManualAndAutoUpdate()
         {
-            string manual = null, auto = null;
+            string manual = null, auto = null, restarted = null;
             Color ch1 = Color.Empty;
+            string AutoUpdateShows(Form_Main main, string status)
+            {
+                for (int i = 0; i < 100 && Get<Label>(main, "labelRelayStatus").Text != status; i++)
+                {
+                    Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                return Get<Label>(main, "labelRelayStatus").Text;
+            }
             Run(main =>
             {
                 ClickLabel(main, 1, MouseButtons.Left);
@@ -146,17 +176,24 @@ namespace SW2001Appli.Tests
                 Get<RadioButton>(main, "radioButtonDisplayUpdate_ON").Checked = true;
                 lock (unit)
                     unit.Abort();
-                for (int i = 0; i < 100 && Get<Label>(main, "labelRelayStatus").Text != "ALL OPEN"; i++)
-                {
-                    Thread.Sleep(20);
-                    Application.DoEvents();
-                }
-                auto = Get<Label>(main, "labelRelayStatus").Text;
+                auto = AutoUpdateShows(main, "ALL OPEN");
+
+                // Stopped and started again before the old run's worker sees its cancelled token:
+                // that worker ending leaves the new run going, and it stops once more.
+                Get<RadioButton>(main, "radioButtonDisplayUpdate_OFF").Checked = true;
+                Get<RadioButton>(main, "radioButtonDisplayUpdate_ON").Checked = true;
+                CancellationTokenSource old = new CancellationTokenSource();
+                old.Cancel();
+                Get<Timer>(main, "timer").MeasTimer(new Progress<long>(), new Progress<bool>(), 0, old.Token);
+                lock (unit)
+                    unit.Close();
+                restarted = AutoUpdateShows(main, "SWITCHED");
                 Get<RadioButton>(main, "radioButtonDisplayUpdate_OFF").Checked = true;
             });
             Assert.Equal("SWITCHED", manual);
             Assert.Equal(Color.Red, ch1);
             Assert.Equal("ALL OPEN", auto);
+            Assert.Equal("SWITCHED", restarted);
         }
 
         private static void ShowTab(Form_Main main, string page)
