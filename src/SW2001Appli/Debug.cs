@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Text;
 using StringExtensions;
+using static Communication.Communication;
 using SW2001Appli;
 
 namespace SW2001Appli
@@ -35,7 +36,7 @@ namespace SW2001Appli
         {
             string command = ":FACT:SYSTem:FPGA:WRITE " + bit + "," + address + "," + data;
 
-            bool result = Program.form_intf.SendQueryMsg(command, 1000L, false, false);
+            bool result = Program.form_intf.SendQueryMsg(command, DEF_TIMEOUT, false, false);
 
             if (display)
             {
@@ -54,7 +55,7 @@ namespace SW2001Appli
             string command = ":FACT:SYSTem:FPGA:READ? " + bit + "," + address;
 
             // Through form_intf, whose reply text is read back from rcvMsg.
-            bool result = Program.form_intf.SendQueryMsg(command, 1000L, false, false);
+            bool result = Program.form_intf.SendQueryMsg(command, DEF_TIMEOUT, false, false);
             string data = Program.form_intf.rcvMsg;
 
             if (display)
@@ -224,7 +225,7 @@ namespace SW2001Appli
         {
             string command = ":TEST:INTR " + intr;
 
-            bool result = Program.form_intf.SendQueryMsg(command, 1000L, false, false);
+            bool result = Program.form_intf.SendQueryMsg(command, DEF_TIMEOUT, false, false);
             if (display)
             {
                 debugForm.Display(">>" + command);

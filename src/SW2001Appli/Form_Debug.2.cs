@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.Remoting;
 using System.Threading;
+using static Communication.Communication;
 
 namespace SW2001Appli
 {
@@ -919,10 +920,10 @@ namespace SW2001Appli
             // 入力設定
             string cmd = ":RELay:INPut " + strInput[comboBoxTestInput.SelectedIndex];
             // The input selection is sent before the short test so the test runs against it.
-            Program.form_intf.SendQueryMsg(cmd, 1000L, true, true);
+            Program.form_intf.SendQueryMsg(cmd, DEF_TIMEOUT, true, true);
             // 出力ショートテスト
             cmd = ":TEST:RELAYSHORT " + (comboBoxTestCh.SelectedIndex + 1).ToString();
-            Program.form_intf.SendQueryMsg(cmd, 1000L, true, true);
+            Program.form_intf.SendQueryMsg(cmd, DEF_TIMEOUT, true, true);
 
             displayMonStatus();
         }
@@ -930,12 +931,12 @@ namespace SW2001Appli
         private void buttonTestSelect_Click(object sender, EventArgs e)
         {
             string cmd = ":RELay:INPut " + strInput[comboBoxTestInput.SelectedIndex];
-            Program.form_intf.SendQueryMsg(cmd, 1000L, true, true);
+            Program.form_intf.SendQueryMsg(cmd, DEF_TIMEOUT, true, true);
 
             // strInput is indexed by both comboBoxTestInput and comboBoxTestSelect, so both combos
             // must list the same items in the same order as strInput.
             cmd = ":TEST:RELAYSHORT INPUT," + strInput[comboBoxTestSelect.SelectedIndex];
-            Program.form_intf.SendQueryMsg(cmd, 1000L, true, true);
+            Program.form_intf.SendQueryMsg(cmd, DEF_TIMEOUT, true, true);
 
             displayMonStatus();
         }
@@ -943,7 +944,7 @@ namespace SW2001Appli
         private void buttonMonEnd_Click(object sender, EventArgs e)
         {
             string cmd = ":TEST:RELAYSHORT END";
-            Program.form_intf.SendQueryMsg(cmd, 1000L, true, true);
+            Program.form_intf.SendQueryMsg(cmd, DEF_TIMEOUT, true, true);
 
             displayMonStatus();
         }

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Threading;
 using System.Reflection;
 using IpcCommunication;
+using static Communication.Communication;
 
 
 namespace SW2001Appli
@@ -102,7 +103,7 @@ namespace SW2001Appli
             }
 
             // FPGAバージョン表示
-            Program.form_intf.SendQueryMsg(":SYSTem:FPGA? MAIN", 10000, false, false);
+            Program.form_intf.SendQueryMsg(":SYSTem:FPGA? MAIN", LONG_TIMEOUT, false, false);
             // rcvMsg holds the reply of the query just sent, so it must be read before any other
             // message is sent.
             labelFpgaVersion.Text = Program.form_intf.rcvMsg;

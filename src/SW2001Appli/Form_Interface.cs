@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Management;
 using StringExtensions;
+using static Communication.Communication;
 
 namespace SW2001Appli
 {
@@ -114,7 +115,7 @@ namespace SW2001Appli
         /// <param name="strMsg">送信メッセージ</param>
         /// <param name="check">デバイス内部エラーチェックフラグ</param>
         /// <returns></returns>
-        public bool SendQueryMsg(string strMsg, long timeout = 1000, bool check = true, bool log = true)
+        public bool SendQueryMsg(string strMsg, long timeout = DEF_TIMEOUT, bool check = true, bool log = true)
         {
             System.Text.RegularExpressions.Regex regexQ = new System.Text.RegularExpressions.Regex(@"[?]");
             bool bResult = false;

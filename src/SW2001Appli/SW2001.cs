@@ -9,6 +9,7 @@ using System.Runtime.Remoting.Messaging;
 using System.Management;
 using IpcCommunication;
 using Communication;
+using static Communication.Communication;
 
 namespace SW2001Appli
 {
@@ -40,7 +41,7 @@ namespace SW2001Appli
         {
             // On success the reply is returned; on failure the interface's error text is returned
             // in the same out parameter, so the bool decides which one it is.
-            bool bRet = Program.form_intf.SendQueryMsg("*IDN?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg("*IDN?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -53,7 +54,7 @@ namespace SW2001Appli
 
         public static bool GetRelayExecuteStatus(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:STATUS?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:STATUS?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -67,7 +68,7 @@ namespace SW2001Appli
         public static bool SetInput(int input)
         {
             // メッセージに変換する [String]
-            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:INPUT " + sInput[input], 1000, true, true); ;
+            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:INPUT " + sInput[input], DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -86,7 +87,7 @@ namespace SW2001Appli
         public static bool GetInput(out int input)
         {
             input = -1;
-            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:INPUT?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:INPUT?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // リストを生成
@@ -105,7 +106,7 @@ namespace SW2001Appli
         public static bool SetAcPd(bool mode)
         {
             // The OFFON value is concatenated by name, so this sends "ON" or "OFF" and not 1 or 0.
-            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:ACPD " + (mode ? OFFON.ON : OFFON.OFF), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:ACPD " + (mode ? OFFON.ON : OFFON.OFF), DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -113,7 +114,7 @@ namespace SW2001Appli
         public static bool GetAcPd(out bool mode)
         {
             mode = false;
-            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:ACPD?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:ACPD?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // The reply is compared with the enum name, so only the exact text "ON" counts as
@@ -141,7 +142,7 @@ namespace SW2001Appli
             // Channels are zero based here and one based on the instrument; for example ch 0 with
             // OUT_HIGH sends ":RELAY:CH 1,HIGH".
             string msg = ":RELAY:CH " + (ch + 1).ToString() + "," + sOutput[(int)output];
-            bool bRet = Program.form_intf.SendQueryMsg(msg, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(msg, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -149,7 +150,7 @@ namespace SW2001Appli
         public static bool GetOutput(int ch, out RELAY_OUT output)
         {
             output = RELAY_OUT.OUT_OFF;
-            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:CH? " + (ch + 1).ToString(), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":RELAY:CH? " + (ch + 1).ToString(), DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // リストを生成
@@ -168,7 +169,7 @@ namespace SW2001Appli
         public static bool SetDischarageCh(int ch, RELAY_OUT output)
         {
             string msg = ":DISCHARGE:CH " + (ch + 1).ToString() + "," + sOutput[(int)output];
-            bool bRet = Program.form_intf.SendQueryMsg(msg, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(msg, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -176,7 +177,7 @@ namespace SW2001Appli
         public static bool GetDischargeCh(int ch, out RELAY_OUT output)
         {
             output = RELAY_OUT.OUT_OFF;
-            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:CH? " + (ch + 1).ToString(), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:CH? " + (ch + 1).ToString(), DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // リストを生成
@@ -195,7 +196,7 @@ namespace SW2001Appli
         public static bool ExecuteRelayClose()
         {
             string message = "*TRG";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -203,7 +204,7 @@ namespace SW2001Appli
         public static bool ExecuteRelayOpen()
         {
             string message = ":REL OPEN";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -211,21 +212,21 @@ namespace SW2001Appli
         public static bool ExecuteAbort()
         {
             string message = ":ABORT";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
         public static bool ExecuteSpeedDischarge()
         {
             string message = ":DISCHARGE:START";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool SetSpeedDischarge(int time)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:SPEED " + time.ToString(), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:SPEED " + time.ToString(), DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -233,7 +234,7 @@ namespace SW2001Appli
         public static bool GetSpeedDischarge(out int time)
         {
             time = 0;
-            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:SPEED?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:SPEED?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // int.Parse throws on a non-numeric reply, and that exception propagates out of
@@ -246,7 +247,7 @@ namespace SW2001Appli
 
         public static bool SetProtectDischarge(int time)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:PROTECT " + time.ToString(), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:PROTECT " + time.ToString(), DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -254,7 +255,7 @@ namespace SW2001Appli
         public static bool GetProtectDischarge(out int time)
         {
             time = 0;
-            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:PROTECT?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":DISCHARGE:PROTECT?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 time = int.Parse(Program.form_intf.rcvMsg);
@@ -265,7 +266,7 @@ namespace SW2001Appli
 
         public static bool SetSwitchedWidth(int time)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":IO:PULSE:TIME " + time.ToString(), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":IO:PULSE:TIME " + time.ToString(), DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -273,7 +274,7 @@ namespace SW2001Appli
         public static bool GetSwitchedWidth(out int time)
         {
             time = 0;
-            bool bRet = Program.form_intf.SendQueryMsg(":IO:PULSE:TIME?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":IO:PULSE:TIME?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 time = int.Parse(Program.form_intf.rcvMsg);
@@ -284,7 +285,7 @@ namespace SW2001Appli
 
         public static bool SetChannelDelay(int time)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":IO:DELAY " + time.ToString(), 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":IO:DELAY " + time.ToString(), DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -292,7 +293,7 @@ namespace SW2001Appli
         public static bool GetChannelDelay(out int time)
         {
             time = 0;
-            bool bRet = Program.form_intf.SendQueryMsg(":IO:DELAY?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":IO:DELAY?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 time = int.Parse(Program.form_intf.rcvMsg);
@@ -304,7 +305,7 @@ namespace SW2001Appli
         public static bool SetBackupEnable(bool enable)
         {
             string msg = ":SYSTEM:BACKUP " + (enable ? OFFON.ON : OFFON.OFF);
-            bool bRet = Program.form_intf.SendQueryMsg(msg, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(msg, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -312,7 +313,7 @@ namespace SW2001Appli
         public static bool GetBackupEnable(out bool enable)
         {
             enable = false;
-            bool bRet = Program.form_intf.SendQueryMsg(":SYSTEM:BACKUP?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYSTEM:BACKUP?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // リストを生成
@@ -334,7 +335,7 @@ namespace SW2001Appli
         public static bool SavePanel(int pan_)
         {
             string message = "*SAV " + pan_.ToString();
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
 
             return bRet;
         }
@@ -343,7 +344,7 @@ namespace SW2001Appli
             // The name is wrapped in double quotes but embedded quotes are not escaped, so a name
             // containing a quote changes the command text.
             string message = "*SAV " + '"' + name_ + '"';
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
 
             return bRet;
         }
@@ -351,14 +352,14 @@ namespace SW2001Appli
         public static bool LoadPanel(int pan_)
         {
             string message = "*RCL " + pan_.ToString();
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
 
             return bRet;
         }
         public static bool LoadPanel(string name_)
         {
             string message = "*RCL " + '"' + name_ + '"';
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
 
             return bRet;
         }
@@ -366,14 +367,14 @@ namespace SW2001Appli
         public static bool DeletePanel(int pan_)
         {
             string message = ":PANEL:CLEAR " + pan_.ToString();
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
 
             return bRet;
         }
         public static bool DeletePanel(string name_)
         {
             string message = ":PANEL:CLEAR " + '"' + name_ + '"';
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
 
             return bRet;
         }
@@ -383,7 +384,7 @@ namespace SW2001Appli
             pan_ = 0;
 
             // メッセージを送る
-            bool bRet = Program.form_intf.SendQueryMsg(":PANEL:NO? " + "\"" + name + "\"", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":PANEL:NO? " + "\"" + name + "\"", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 // A non-numeric reply makes Int32.Parse throw and the exception propagates to the
@@ -397,7 +398,7 @@ namespace SW2001Appli
         public static bool SetPanelName(int pan_, string name)
         {
             string msg = ":PANEL:NAME " + pan_.ToString() + ',' + '"' + name + '"';
-            bool bRet = Program.form_intf.SendQueryMsg(msg, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(msg, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -408,7 +409,7 @@ namespace SW2001Appli
             // fails and nothing is received.
             name_ = "NONE";
             // メッセージを送る
-            bool bRet = Program.form_intf.SendQueryMsg(":PANEL:NAME? " + pan_.ToString(), 1000, false, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":PANEL:NAME? " + pan_.ToString(), DEF_TIMEOUT, false, true);
 
             if (bRet)
             {
@@ -434,7 +435,7 @@ namespace SW2001Appli
         public static bool PseudoInterrupt(string intr)
         {
             string message = ":TEST:INTR " + intr;
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -444,14 +445,14 @@ namespace SW2001Appli
 
         public static bool SetIPAddress(string address)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:IPAD " + address, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:IPAD " + address, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool GetIPAddress(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:IPAD?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:IPAD?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -464,14 +465,14 @@ namespace SW2001Appli
 
         public static bool SetMask(string address)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:SMAS " + address, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:SMAS " + address, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool GetMask(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:SMAS?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:SMAS?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -484,14 +485,14 @@ namespace SW2001Appli
 
         public static bool SetGateway(string address)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:GAT " + address, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:GAT " + address, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool GetGateway(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:GAT?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:GAT?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -504,14 +505,14 @@ namespace SW2001Appli
 
         public static bool SetLanPort(string port)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:CONT " + port, 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:CONT " + port, DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool GetLanPort(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:CONT?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:CONT?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -524,7 +525,7 @@ namespace SW2001Appli
 
         public static bool SetLanUpdate()
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:UPD", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:UPD", DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -532,13 +533,13 @@ namespace SW2001Appli
         public static bool SetMAC(string macAddress)
         {
             string message = ":FACT:MAC " + '"' + macAddress + '"';
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             return bRet;
         }
 
         public static bool GetMAC(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:MAC?", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:MAC?", DEF_TIMEOUT, true, true);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -552,7 +553,7 @@ namespace SW2001Appli
         public static bool SetSerialNo(string serialNo)
         {
             string message = ":FACT:SER " + "\"" + serialNo + "\"";
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
 
         public static bool GetSerialNo(out string readSerial)
@@ -560,7 +561,7 @@ namespace SW2001Appli
             // This text remains when the query fails; on success it is replaced by the reply.
             readSerial = "Error.";
             string message = ":SYST:SER?";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 string str = Program.form_intf.rcvMsg;
@@ -571,28 +572,28 @@ namespace SW2001Appli
 
         public static bool SetLAN()
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:UPD", 1000, false, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:COMM:LAN:UPD", DEF_TIMEOUT, false, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool NormalReset()
         {
-            bool bRet = Program.form_intf.SendQueryMsg("*RST", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg("*RST", DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool SystemReset()
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":SYST:RES", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":SYST:RES", DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
 
         public static bool FullReset()
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":FACT:RES", 1000, true, true);
+            bool bRet = Program.form_intf.SendQueryMsg(":FACT:RES", DEF_TIMEOUT, true, true);
             errMsg = Program.form_intf.errMsg;
             return bRet;
         }
@@ -601,7 +602,7 @@ namespace SW2001Appli
         {
             string msg = ":SYSTem:FPGA? " + (select == 0 ? "MAIN" : "SUB");
             // Only this query waits 10000 ms; every other command waits 1000 ms.
-            bool bRet = Program.form_intf.SendQueryMsg(msg, 10000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(msg, LONG_TIMEOUT, false, false);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -614,7 +615,7 @@ namespace SW2001Appli
 
         public static bool GetFPGAVersion(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 32,0x01000040", 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 32,0x01000040", DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -627,7 +628,7 @@ namespace SW2001Appli
 
         public static bool GetRelayMonitor(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:MONI?", 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:MONI?", DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -643,7 +644,7 @@ namespace SW2001Appli
 
         public static bool GetRelayInputStatus(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 16, 0x0200002E", 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 16, 0x0200002E", DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -658,7 +659,7 @@ namespace SW2001Appli
         }
         public static bool GetRelayAcPdStatus(out string rcvMsg)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 16, 0x0200002A", 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 16, 0x0200002A", DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -671,7 +672,7 @@ namespace SW2001Appli
         }
         public static bool GetRelayOutputStatus(out string rcvMsg, in string adr)
         {
-            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 16, " + adr, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(":FACT:SYST:FPGA:READ? 16, " + adr, DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 rcvMsg = Program.form_intf.rcvMsg;
@@ -689,14 +690,14 @@ namespace SW2001Appli
             // The channel count is written as part of the product name with two digits; for
             // example 8 gives "SW2001-08".
             string message = ":FACT:PRODUCT " + "\"SW2001-" + num.ToString("00") + "\"";
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
 
         public static bool GetChannelNum(out string num)
         {
             num = "0";
             string message = ":FACT:OPT:CHAN?";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 num = Program.form_intf.rcvMsg;
@@ -707,14 +708,14 @@ namespace SW2001Appli
         public static bool SetST9200(bool bExist)
         {
             string message = ":FACT:OPT:ST9200 " + (bExist ? "1" : "0");
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
 
         public static bool GetST9200(out bool bExist)
         {
             string num = "0";
             string message = ":FACT:OPT:ST9200?";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 num = Program.form_intf.rcvMsg;
@@ -728,14 +729,14 @@ namespace SW2001Appli
         public static bool SetST9201(bool bExist)
         {
             string message = ":FACT:OPT:ST9201 " + (bExist ? "1" : "0");
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
 
         public static bool GetST9201(out bool bExist)
         {
             string num = "0";
             string message = ":FACT:OPT:ST9201?";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 num = Program.form_intf.rcvMsg;
@@ -747,14 +748,14 @@ namespace SW2001Appli
         public static bool SetST9201_50(bool bExist)
         {
             string message = ":FACT:OPT:ST9201:HPF " + (bExist ? "1" : "0");
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
 
         public static bool GetST9201_50(out bool bExist)
         {
             string num = "0";
             string message = ":FACT:OPT:ST9201:HPF?";
-            bool bRet = Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             if (bRet)
             {
                 num = Program.form_intf.rcvMsg;
@@ -766,13 +767,13 @@ namespace SW2001Appli
         public static bool CLS()
         {
             string message = "*CLS";
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
 
         public static bool Local()
         {
             string message = ":LOCAL";
-            return Program.form_intf.SendQueryMsg(message, 1000, false, false);
+            return Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
         }
         #endregion
 
