@@ -21,12 +21,12 @@ namespace Communication
             get { return errMsg; }
         }
 
-        public virtual bool OpenInterface(string val1)
+        public virtual bool OpenInterface(string port)
         {
             return false;
         }
 
-        public virtual bool OpenInterface(string val1, string val2)
+        public virtual bool OpenInterface(string ipaddress, string port)
         {
             return false;
         }

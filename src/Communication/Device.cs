@@ -125,7 +125,7 @@ namespace Communication
         /// Serialises queries on the transport object, so a query and its *ESR? check cannot
         /// interleave with another thread's traffic.
         /// </summary>
-        public bool SendQueryMsg(string strMsg, long timeout = 1000, bool check = true)
+        public bool SendQueryMsg(string strMsg, long timeout = Communication.DEF_TIMEOUT, bool check = true)
         {
             bool result = false;
 
@@ -165,13 +165,13 @@ namespace Communication
             byte val;
             if (result && TryParse.StringToValue(intf.MsgBuf, out val))
             {
-                if ((val & 0x10) == 0x10)
+                if ((val & (byte)ESR.EXE) == (byte)ESR.EXE)
                 {
                     errorMsg = "Execute Error.";
                     this.commError = SW2001Appli.COMM_ERR.EXECUTE;
                     result = false;
                 }
-                else if ((val & 0x20) == 0x20)
+                else if ((val & (byte)ESR.CME) == (byte)ESR.CME)
                 {
                     errorMsg = "Command Error.";
                     this.commError = SW2001Appli.COMM_ERR.COMMAND;
@@ -244,7 +244,7 @@ namespace Communication
         protected bool Getmodel()
         {
             bool result = false;
-            if (SendQueryMsg("*IDN?", 1000, false))
+            if (SendQueryMsg("*IDN?", Communication.DEF_TIMEOUT, false))
             {
                 try
                 {
@@ -285,7 +285,7 @@ namespace Communication
 
             // ESR checking is off here, as in Getmodel, so an unsupported query does not set
             // CommError.
-            if (this.SendQueryMsg(":FACT:LAN:IFSW?", 1000, false))
+            if (this.SendQueryMsg(":FACT:LAN:IFSW?", Communication.DEF_TIMEOUT, false))
             {
                 if (this.receiveBuf == "DFLT")
                     result = true;
