@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using StringExtensions;
+using static Communication.Communication;
 
 
 namespace SW2001Appli
@@ -12,7 +13,7 @@ namespace SW2001Appli
     public partial class Form_Main : System.Windows.Forms.Form
     {
         //FORM
-        private Form_Version from_Version;
+        private Form_Version form_Version;
         private Form_ConnectMessage form_Connect;
         private Form_PanelMessage panelMessage;
         private Form_Debug form_Debug;
@@ -129,9 +130,9 @@ namespace SW2001Appli
 
             // SW2001か確認
             string Id;
-            Communication.MODEL Mode;
-            Program.form_intf.GetIDModel(out Id, out Mode);
-            if (Mode == Communication.MODEL.SW2001)
+            Communication.MODEL model;
+            Program.form_intf.GetIDModel(out Id, out model);
+            if (model == Communication.MODEL.SW2001)
             {
                 // SW2001の場合、機器情報等を読み込み
                 bool readOk = false;
@@ -344,33 +345,33 @@ namespace SW2001Appli
 
             // グリッドのカラム幅とカラム名の設定
             dataGridViewPanel.Columns.Add("columnNo", Properties.Resources.PanelNo);
-            dataGridViewPanel.Columns[0].Width = 60;
-            dataGridViewPanel.Columns[0].ReadOnly = true;
-            dataGridViewPanel.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
-            dataGridViewPanel.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewPanel.Columns[(int)PanelNum.NO].Width = 60;
+            dataGridViewPanel.Columns[(int)PanelNum.NO].ReadOnly = true;
+            dataGridViewPanel.Columns[(int)PanelNum.NO].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dataGridViewPanel.Columns[(int)PanelNum.NO].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
             dataGridViewPanel.Columns.Add("columnTime", Properties.Resources.PanelName);
-            dataGridViewPanel.Columns[1].Width = 150;
-            dataGridViewPanel.Columns[1].ReadOnly = true;
-            dataGridViewPanel.Columns[1].SortMode = DataGridViewColumnSortMode.NotSortable;
+            dataGridViewPanel.Columns[(int)PanelNum.NAME].Width = 150;
+            dataGridViewPanel.Columns[(int)PanelNum.NAME].ReadOnly = true;
+            dataGridViewPanel.Columns[(int)PanelNum.NAME].SortMode = DataGridViewColumnSortMode.NotSortable;
 
             try
             {
                 // One query is made per panel. 1000 matches the range of numericUpDownPanelNo, and
                 // row i holds panel i + 1. Any failed read returns false with the grid only partly
                 // filled.
-                for (int i = 0; i < 1000; i++)
+                for (int i = 0; i < (int)PANEL.NUM; i++)
                 {
                     // パネルNameの取得
                     if (!Command_SW2001.GetPanelName(i + 1, out panelName)) { throw new Exception("Get Err"); }
 
                     // １行追加する
                     dataGridViewPanel.Rows.Add();
-                    dataGridViewPanel.Rows[i].Cells[0].Value = (i + 1).ValueToString("G");
-                    dataGridViewPanel.Rows[i].Cells[1].Value = panelName;
+                    dataGridViewPanel.Rows[i].Cells[(int)PanelNum.NO].Value = (i + 1).ValueToString("G");
+                    dataGridViewPanel.Rows[i].Cells[(int)PanelNum.NAME].Value = panelName;
                 }
                 // Shows the name of panel 1, matching the initial panel number.
-                textBoxPanelName.Text = (string)dataGridViewPanel.Rows[0].Cells[1].Value;
+                textBoxPanelName.Text = (string)dataGridViewPanel.Rows[0].Cells[(int)PanelNum.NAME].Value;
             }
             catch
             {
@@ -613,7 +614,7 @@ namespace SW2001Appli
                     // Steady states (ALL OPEN, INTERLOCKED, SWITCHED) are drawn black. Every other
                     // state, Error included, is drawn blue.
                     labelRelayStatus.ForeColor =
-                        ((int)status == 0 || (status == RELAY_STATUS.INTERLOCKED) || (status == RELAY_STATUS.SWITCHED))
+                        (status == RELAY_STATUS.ALL_OPEN || (status == RELAY_STATUS.INTERLOCKED) || (status == RELAY_STATUS.SWITCHED))
                         ? Color.Black : Color.Blue;
                 }
             }
@@ -758,9 +759,9 @@ namespace SW2001Appli
             // 親画面を非表示にする
             Visible = false;
             //バージョン画面表示
-            from_Version = new Form_Version();
-            from_Version.ShowDialog(this);
-            from_Version.Dispose();
+            form_Version = new Form_Version();
+            form_Version.ShowDialog(this);
+            form_Version.Dispose();
             //画面の表示を戻す
             Visible = true;
         }
@@ -839,7 +840,7 @@ namespace SW2001Appli
             buttonManual.Visible = false;
 
             // タイマー開始
-            Program.form_intf.SendQueryMsg("*CLS", 1000, false, true);
+            Program.form_intf.SendQueryMsg("*CLS", DEF_TIMEOUT, false, true);
             // *CLS is sent just before this so polling starts from a cleared status.
             timer.MeasTimer_Start((Int32)numericUpDownInterval.Value);
         }
@@ -1003,7 +1004,7 @@ namespace SW2001Appli
                 // commands.
                 if (flag_CommandTabSelect)
                 {
-                    Program.form_intf.SendQueryMsg("*CLS", 1000, false, true);
+                    Program.form_intf.SendQueryMsg("*CLS", DEF_TIMEOUT, false, true);
                     flag_CommandTabSelect = false;
                 }
             }
@@ -1438,9 +1439,9 @@ namespace SW2001Appli
         /// <summary>
         /// OFF and any other value share the white style.
         /// </summary>
-        private void ChangeChColor(int ch, Command_SW2001.RELAY_OUT x)
+        private void ChangeChColor(int ch, Command_SW2001.RELAY_OUT output)
         {
-            switch (x)
+            switch (output)
             {
                 case Command_SW2001.RELAY_OUT.OUT_HIGH:
                     relayOut[ch].BackColor = Color.Red;
@@ -1535,7 +1536,7 @@ namespace SW2001Appli
 
                             // A nonzero discharge level means the channel is in discharge mode,
                             // and that level replaces the plain output level.
-                            if (dtmp != 0)
+                            if (dtmp != Command_SW2001.RELAY_OUT.OUT_OFF)
                             {
                                 relayChSet[i] = dtmp;
                                 ChangeChColor(i, dtmp);
@@ -1649,7 +1650,7 @@ namespace SW2001Appli
             string panel = textBoxPanelName.Text;
             // A name is limited to 8 characters, must not be empty or the empty-slot marker, and
             // must not contain a double quote.
-            if (panel.Length > 8)
+            if (panel.Length > (int)PANEL.NAME_NUM)
             {
                 strErr = Properties.Resources.MoreThan8;
             }
@@ -1657,7 +1658,7 @@ namespace SW2001Appli
             {
                 strErr = Properties.Resources.EnterName;
             }
-            else if (panel.Contains(("\"")))
+            else if (panel.Contains("\""))
             {
                 strErr = Properties.Resources.CantUseInName;
             }
@@ -1675,11 +1676,11 @@ namespace SW2001Appli
             Int32 pan = (Int32)numericUpDownPanelNo.Value;
 
             // The panel is stored before its name. The grid is updated only when both succeed.
-            if (Command_SW2001.SavePanel((Int32)numericUpDownPanelNo.Value) &&
+            if (Command_SW2001.SavePanel(pan) &&
                 Command_SW2001.SetPanelName(pan, panel))
             {
                 // The row index is the panel number minus one.
-                dataGridViewPanel.Rows[pan - 1].Cells[1].Value = panel;
+                dataGridViewPanel.Rows[pan - 1].Cells[(int)PanelNum.NAME].Value = panel;
                 ret = true;
             }
             if (!ret)
@@ -1710,7 +1711,7 @@ namespace SW2001Appli
             if (Command_SW2001.LoadPanel(pan) && initRelaySetting(RELOAD_RELAY.PANEL_LOAD))
             {
                 // ラベル更新
-                textBoxPanelName.Text = (string)dataGridViewPanel.Rows[pan - 1].Cells[1].Value;
+                textBoxPanelName.Text = (string)dataGridViewPanel.Rows[pan - 1].Cells[(int)PanelNum.NAME].Value;
 
                 ret = true;
             }
@@ -1754,7 +1755,7 @@ namespace SW2001Appli
             {
                 // Writing the marker text makes IsExistPanel treat the slot as empty afterwards.
                 textBoxPanelName.Text = NoData_str;
-                dataGridViewPanel.Rows[pan - 1].Cells[1].Value = NoData_str;
+                dataGridViewPanel.Rows[pan - 1].Cells[(int)PanelNum.NAME].Value = NoData_str;
 
                 ret = true;
             }
@@ -1783,7 +1784,7 @@ namespace SW2001Appli
             bool ret = true;
 
             //Panelが未セーブの場合は終了
-            if ((string)dataGridViewPanel.Rows[pan_ - 1].Cells[1].Value == NoData_str)
+            if ((string)dataGridViewPanel.Rows[pan_ - 1].Cells[(int)PanelNum.NAME].Value == NoData_str)
             {
                 MessageBox.Show(this,
                                 "No." + pan_.ToString() + Properties.Resources.MessageNotExist,
@@ -1803,16 +1804,16 @@ namespace SW2001Appli
             Int32 pan = (Int32)numericUpDownPanelNo.Value;
 
             // Guards the row index. Outside 1 to 1000 the name box shows "<Error>".
-            if (0 < pan && pan <= 1000)
+            if (0 < pan && pan <= (int)PANEL.NUM)
             {
                 int c = pan - 1;
-                panelName = (string)dataGridViewPanel.Rows[c].Cells[1].Value;
+                panelName = (string)dataGridViewPanel.Rows[c].Cells[(int)PanelNum.NAME].Value;
 
                 // 対象パネルを反転表示させる
                 dataGridViewPanel.Rows[c].Selected = true;
 
                 // 表示をスクロールし選択行を表示する
-                if (dataGridViewPanel.FirstDisplayedScrollingRowIndex > (c))
+                if (dataGridViewPanel.FirstDisplayedScrollingRowIndex > c)
                 {
                     dataGridViewPanel.FirstDisplayedScrollingRowIndex = c;
                 }
@@ -1837,7 +1838,7 @@ namespace SW2001Appli
                 // MultiSelect is off, so at most one row is selected. Setting Value raises
                 // ValueChanged, which also selects and scrolls that row.
                 numericUpDownPanelNo.Value = rw.Index + 1;
-                textBoxPanelName.Text = (string)rw.Cells[1].Value;
+                textBoxPanelName.Text = (string)rw.Cells[(int)PanelNum.NAME].Value;
             }
         }
 
@@ -1847,7 +1848,7 @@ namespace SW2001Appli
             foreach (DataGridViewRow rw in dataGridViewPanel.SelectedRows)
             {
                 numericUpDownPanelNo.Value = rw.Index + 1;
-                textBoxPanelName.Text = (string)rw.Cells[1].Value;
+                textBoxPanelName.Text = (string)rw.Cells[(int)PanelNum.NAME].Value;
             }
         }
         #endregion
@@ -1988,7 +1989,7 @@ namespace SW2001Appli
             // -2 means a communication failure and 0 shows no message. 1 reports success, and any
             // other value reports failure.
             int ret = filePanel.Backup(chNum);
-            if (ret == -2)
+            if (ret == (int)PANEL_RESULT.COMERR)
             {
                 // 通信エラー
                 MessageCommunicationError();
@@ -1996,9 +1997,9 @@ namespace SW2001Appli
             else
             {
                 labelBackup.Text = "";
-                if (ret != 0)
+                if (ret != (int)PANEL_RESULT.CANCEL)
                 {
-                    bool ok = ret == 1 ? true : false;
+                    bool ok = ret == (int)PANEL_RESULT.SUCCESS;
                     panelMessage = new Form_PanelMessage((int)FormPanelMessage.PAN_Backup, numericUpDownPanelNo.Value, ok);
                     panelMessage.ShowDialog(this);
                     panelMessage.Dispose();
@@ -2015,12 +2016,12 @@ namespace SW2001Appli
 
             labelBackup.Text = Properties.Resources.ProgressRestore;
             int ret = filePanel.Restore(chNum);
-            if (ret != -2)
+            if (ret != (int)PANEL_RESULT.COMERR)
             {
                 isValid = true;
                 // Any nonzero result reloads the channel settings and the panel grid before the
                 // result is shown. If that reload fails, the communication error is shown instead.
-                if (ret != 0)
+                if (ret != (int)PANEL_RESULT.CANCEL)
                 {
                     // Restoreがある場合はRestore後のLoadでNG
                     isValid = initRelaySetting(RELOAD_RELAY.PANEL_LOAD) && initPanel();
@@ -2028,7 +2029,7 @@ namespace SW2001Appli
                     {
                         // 1以外はエラー
                         labelBackup.Text = "";
-                        var ok = (ret == 1) ? true : false;
+                        var ok = ret == (int)PANEL_RESULT.SUCCESS;
                         panelMessage = new Form_PanelMessage((int)FormPanelMessage.PAN_Restore, numericUpDownPanelNo.Value, ok);
                         panelMessage.ShowDialog(this);
                         panelMessage.Dispose();
