@@ -56,7 +56,7 @@ namespace SW2001Appli
 		// Backup:保存
 		// 戻り値 -1:エラー 0:キャンセル 1:正常(保存した)
 		public Int32 Backup(Int32 chNum){
-			Int32 nRet = 0;
+			Int32 nRet = (Int32)PANEL_RESULT.CANCEL;
 			SaveFileDialog m_FileDlg = new SaveFileDialog() {
 				InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal),
 				FileName = "SW2001Panel",
@@ -77,7 +77,7 @@ namespace SW2001Appli
 						// Returns -2 when the identification query fails, which is separate from
 						// the -1 used for other failures.
 						if (Command_SW2001.CmdIDN(out zIDN) == false) {
-							return -2;
+							return (Int32)PANEL_RESULT.COMERR;
 						}
 						sw.WriteLine(zIDN);					// 機器識別文字列
 					}
@@ -90,9 +90,9 @@ namespace SW2001Appli
 						if (bRet == true) {
 							int nPos = 0;
 							// パネルデータ
-							for (int lp = 1; lp <= 1000; lp++) {
+							for (int lp = 1; lp <= (int)PANEL.NUM; lp++) {
 								// offset 0x080
-								nPos += 0x080;
+								nPos += (int)PANEL.SAVE_SIZE;
 								bw.Seek(nPos,SeekOrigin.Begin);
 
 								PanelValue prmPanelValue;
@@ -107,7 +107,7 @@ namespace SW2001Appli
 							}
 							if (bRet == true) {
 								// 最新パネルのデータ
-								nPos += 0x080;
+								nPos += (int)PANEL.SAVE_SIZE;
 								bw.Seek(nPos,SeekOrigin.Begin);
 								bRet = SavePanelValue(bw,prmLatestPanelValue);
 								if (bRet == true) {
@@ -117,11 +117,11 @@ namespace SW2001Appli
 							}
 						}
 						// Any failed device query or file write ends the loop and reports -1.
-						nRet = (bRet == true) ? 1 : -1;		// 保存の成否
+						nRet = (bRet == true) ? (Int32)PANEL_RESULT.SUCCESS : (Int32)PANEL_RESULT.FAIL;		// 保存の成否
 					}
 				}
 				catch {
-					nRet = -1;
+					nRet = (Int32)PANEL_RESULT.FAIL;
 				}
 			}
 			return nRet;
@@ -171,7 +171,7 @@ namespace SW2001Appli
 				}
 				// Discharge takes precedence. A discharging channel is stored with output 0, so
 				// the file never has both set for one channel.
-				if ((Byte)nDischargeOpt != 0) {
+				if (nDischargeOpt != Command_SW2001.RELAY_OUT.OUT_OFF) {
 					panelValue.cChOutput[nChNo] = 0;
 					panelValue.cChDischarge[nChNo] = (Byte)nDischargeOpt;
 				}
@@ -235,7 +235,7 @@ namespace SW2001Appli
 					foreach (byte b in bName) {
 						bList.Add(b);
 					}
-					for (int lp = bName.Length; lp < 9; lp++) {
+					for (int lp = bName.Length; lp < (int)PANEL.NAME_SAVE; lp++) {
 						bList.Add(0x00);
 					}
 
@@ -279,7 +279,7 @@ namespace SW2001Appli
 				}
 
 				// ブロック0x080byteにあわせる
-				Int32 nCount = 0x080 - bList.Count;
+				Int32 nCount = (int)PANEL.SAVE_SIZE - bList.Count;
 				for (int lp = 0; lp < nCount; lp++) {
 					bList.Add(0x00);
 				}
@@ -297,7 +297,7 @@ namespace SW2001Appli
 		// 機器のチャンネル数と異なる場合は確認メッセージ
 		// 戻り値 -1:エラー 0:キャンセル 1:正常(読込んでもどした)
 		public Int32 Restore(Int32 chNum) {
-			Int32 nRet = 0;
+			Int32 nRet = (Int32)PANEL_RESULT.CANCEL;
 			Int32 chSaveNum = chNum;
 			OpenFileDialog m_FileDlg = new OpenFileDialog() {
 				InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal),
@@ -309,7 +309,7 @@ namespace SW2001Appli
 					using (StreamReader sr = new StreamReader(m_FileDlg.FileName)) {
 						
 						if (sr.ReadLine().CompareTo("Panel Backup") != 0) {
-							return -1;
+							return (Int32)PANEL_RESULT.FAIL;
 						}
 
 						// The channel count is the third field after splitting on ',' and '-'. A
@@ -319,28 +319,28 @@ namespace SW2001Appli
 						char [] cDLM = {',','-'};
 						var token = zDLM.Split(cDLM);
 						if (token[0].CompareTo("BRILAVEL")!= 0 || token[1].CompareTo("SW2001") != 0) {
-							return -1;
+							return (Int32)PANEL_RESULT.FAIL;
 						}
 						chSaveNum = Int32.Parse(token[2]);
 					}
 
 					// チャンネル数の確認
 					if (chNum != chSaveNum) {
-						String time = String.Format(Resources.PanelBackup + "={0}ch, SW2001={1}ch", chSaveNum, chNum);
+						String chCountText = String.Format(Resources.PanelBackup + "={0}ch, SW2001={1}ch", chSaveNum, chNum);
 						// Cancel is the default button. Declining returns 0 before anything is
 						// sent to the device.
-						if (MessageBox.Show(null ,Resources.MessageChMismatch + "\n" + time, Resources.Confirm, 
+						if (MessageBox.Show(null ,Resources.MessageChMismatch + "\n" + chCountText, Resources.Confirm, 
 							MessageBoxButtons.OKCancel,MessageBoxIcon.Question,MessageBoxDefaultButton.Button2) != DialogResult.OK){
-							return 0;
+							return (Int32)PANEL_RESULT.CANCEL;
 						}
 					}
 
 					using (BinaryReader br = new BinaryReader(new FileStream(m_FileDlg.FileName,FileMode.Open))) {
 						bool bRet = false;
 						// 先頭は不採用情報のため読み飛ばす
-						br.ReadBytes(0x080);
+						br.ReadBytes((int)PANEL.SAVE_SIZE);
 						// パネルデータ
-						for (int lp = 1; lp <= 1000; lp++) {
+						for (int lp = 1; lp <= (int)PANEL.NUM; lp++) {
 							PanelValue prmPanelValue;
 							// Blocks are read in file order, so panel lp comes from offset lp *
 							// 0x80, as Backup placed it.
@@ -362,11 +362,11 @@ namespace SW2001Appli
 								bRet = PutPanelValue(prmLatestPanelValue, 0, chNum, chSaveNum);
 							}
 						}
-						nRet = (bRet == true) ? 1 : -1;		// 読込の成否
+						nRet = (bRet == true) ? (Int32)PANEL_RESULT.SUCCESS : (Int32)PANEL_RESULT.FAIL;		// 読込の成否
 					}
 				}
 				catch {
-					nRet = -1;
+					nRet = (Int32)PANEL_RESULT.FAIL;
 				}
 			}
 			return nRet;
@@ -381,7 +381,7 @@ namespace SW2001Appli
 			panelValue.Init();
 
 			try{
-				Byte[] block = br.ReadBytes(0x080);
+				Byte[] block = br.ReadBytes((int)PANEL.SAVE_SIZE);
 				// At end of file ReadBytes returns a short array; an empty one throws here and
 				// counts as a read failure. A flag other than 1 yields an absent panel, which
 				// PutPanelValue deletes.
@@ -391,7 +391,7 @@ namespace SW2001Appli
 				}
 
 				// Name
-				panelValue.zName = Encoding.ASCII.GetString(block,1,8);	// NULL部分は除く
+				panelValue.zName = Encoding.ASCII.GetString(block,1,(int)PANEL.NAME_NUM);	// NULL部分は除く
                 // Only 8 name bytes are read. Trailing NULs from the padding are removed.
                 panelValue.zName = panelValue.zName.TrimEnd('\0');
 
