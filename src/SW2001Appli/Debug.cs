@@ -87,8 +87,7 @@ namespace SW2001Appli
             bool result = Command_SW2001.GetMAC(out readMac);                               // MACアドレス読み出し
             if (result)
             {
-               string data = Program.form_intf.rcvMsg;
-               readMac = data;
+               readMac = Program.form_intf.rcvMsg;
             }
             debugForm.Display(">>" + readMac);
             return result;
@@ -105,8 +104,7 @@ namespace SW2001Appli
             bool result = Command_SW2001.GetSerialNo(out readSerial);                               // 機器固有の値（シリアル番号） 読み出し
             if (result)
             {
-                string data = Program.form_intf.rcvMsg;
-                readSerial = data;
+                readSerial = Program.form_intf.rcvMsg;
             }
             debugForm.Display(">>" + readSerial);
             return result;
@@ -130,8 +128,7 @@ namespace SW2001Appli
         /*  MISOサンプリングPoint変更 (Start)*/
         public bool SetChannelNum(string num)
         {
-            int result = Int32.Parse(num);
-            return Command_SW2001.SetChannelNum(result);
+            return Command_SW2001.SetChannelNum(Int32.Parse(num));
         }
         /*  MISOサンプリングPoint変更 (End)*/
 
@@ -419,7 +416,7 @@ namespace SW2001Appli
                     while (sr.EndOfStream == false)
                     {
                         string line = sr.ReadLine();    // 1行読み込む
-                        Exceldata.Add(Convert.ToString(line));
+                        Exceldata.Add(line);
                         count++;
                         if (count % 100 == 0)
                             debugForm.Progress_text("Loading CSV file... " + count.ToString());
@@ -444,7 +441,7 @@ namespace SW2001Appli
         /*
         vupアドレス空間の内容をテキストファイルに出力する
         */
-        public bool OutputFPGAVup(string path, string failname)
+        public bool OutputFPGAVup(string path, string fileName)
         {
             //文字列型のリストを作成
             List<string> outputCSVlist = new List<string>();
@@ -454,7 +451,7 @@ namespace SW2001Appli
             uint adr = 0x04008000;   // 67141632
             bool result = true;
 
-            if (OpenFile_txt(path, failname) == false)
+            if (OpenFile_txt(path, fileName) == false)
             {
                 return false;
             }

@@ -182,7 +182,7 @@ namespace SW2001Appli
                 status[i++] = stat >> 11 & 0x07;
                 start_adr += 0x02;
             }
-            Label[] rillabels = {
+            Label[] outLabels = {
                 labelOut1, labelOut2, labelOut3, labelOut4,
                 labelOut5, labelOut6, labelOut7, labelOut8,
                 labelOut9, labelOut10, labelOut11, labelOut12,
@@ -198,7 +198,7 @@ namespace SW2001Appli
             };
 
             int pos = 0;
-            foreach (Label label in rillabels)
+            foreach (Label label in outLabels)
             {
                 label.ForeColor = Color.White;
                 label.BackColor = colors[status[pos++]];
@@ -211,12 +211,12 @@ namespace SW2001Appli
             stat = debug.Read("16", "0x01000016", true);
             // Bits 1-2 give 0..3, so enames always has an entry for it. Both bits set shows an
             // empty text but still lights radioButtonError.
-            int stat2 = (stat & 6) >> 1;
+            int errFlash = (stat & 6) >> 1;
             radioButtonRemote.Checked = (stat & 1) == 0x01;
-            radioButtonError.Checked = stat2 != 0;
+            radioButtonError.Checked = errFlash != 0;
 
             string[] enames = { "", "点滅低", "点滅高", "" };
-            labelErrFlash.Text = enames[stat2];
+            labelErrFlash.Text = enames[errFlash];
         }
 
         private void buttonUpdate_Click(object sender, EventArgs e)
@@ -535,7 +535,7 @@ namespace SW2001Appli
                 label.Click += new EventHandler(clickCounter);
             }
 
-            tabControlSetting.SelectedIndexChanged += new EventHandler(TabControlSetting_TabIndexChanged);
+            tabControlSetting.SelectedIndexChanged += new EventHandler(TabControlSetting_SelectedIndexChanged);
             // Setting the initial indexes before subscribing keeps these assignments from starting
             // a hardware read.
             comboBoxCountInSelect.SelectedIndex = 0;
@@ -544,7 +544,7 @@ namespace SW2001Appli
             comboBoxCountOutSelect.SelectedIndexChanged += new EventHandler(ComboBoxCountOutSelect_SelectedIndexChanged);
         }
 
-        private void TabControlSetting_TabIndexChanged(object sender, EventArgs e)
+        private void TabControlSetting_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Tab index 7 is assumed to be the counter page; reordering the tabs breaks this
             // refresh.

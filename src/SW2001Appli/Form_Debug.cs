@@ -139,13 +139,13 @@ namespace SW2001Appli
             label50.Text = messge;
         }
 
-        public void disp(int meg)
+        public void disp(int count)
         {
             // ProgressBar.Value must lie between the bar's Minimum and Maximum, or the assignment
             // throws. The label treats 50688 as the total.
-            progressBar2.Value = meg;
+            progressBar2.Value = count;
             // For example, 12672 shows as "進行状況12672 / 50688", which is a quarter of the way.
-            label59.Text = "進行状況" + meg.ToString() + " / 50688";
+            label59.Text = "進行状況" + count.ToString() + " / 50688";
             // Refresh paints at once instead of waiting for the message loop, so progress stays
             // visible while the caller keeps the thread busy.
             this.Refresh();

@@ -126,12 +126,11 @@ namespace SW2001Appli
                     break;
                 // トリガーExec
                 case "trg":
-                    string data = e.DATA;
-                    Task flg = new Task(() =>
+                    Task trgTask = new Task(() =>
                     {
                         Command_SW2001.ExecuteRelayClose();
                     });
-                    flg.Start();
+                    trgTask.Start();
                     break;
                 // 設定変更
                 case "comm":

@@ -564,8 +564,7 @@ namespace SW2001Appli
             bool bRet = Program.form_intf.SendQueryMsg(message, DEF_TIMEOUT, false, false);
             if (bRet)
             {
-                string str = Program.form_intf.rcvMsg;
-                readSerial = str;
+                readSerial = Program.form_intf.rcvMsg;
             }
             return bRet;
         }

@@ -153,7 +153,7 @@ namespace SW2001Appli
         //Port同期
         private bool SyncPort()
         {
-            decimal port = default(decimal);
+            decimal port = 0;
 
             // get
             if (Command_SW2001.GetLanPort(out string str))
