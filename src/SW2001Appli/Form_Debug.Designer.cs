@@ -1,1044 +1,1255 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using IpcCommunication;
+using System.Threading;
+
 namespace SW2001Appli
 {
-    public partial class Form_Debug : System.Windows.Forms.Form
+      public partial class Form_Debug : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        // ----------------------------------
+        // フォームコンポーネント初期化
+        // ----------------------------------
+        void InitializeComponent()
         {
-            labelMon11L.Name = "labelMon11L";
-            labelMon11L.Size = new System.Drawing.Size(20, 13);
-            labelMon11L.TabIndex = 120;
-            labelMon11L.Text = "L";
-            labelMon11L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon11H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon11H.Location = new System.Drawing.Point(32, 164);
-            labelMon11H.Name = "labelMon11H";
-            labelMon11H.Size = new System.Drawing.Size(20, 13);
-            labelMon11H.TabIndex = 119;
-            labelMon11H.Text = "H";
-            labelMon11H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon11.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon11.Location = new System.Drawing.Point(6, 166);
-            labelMon11.Name = "labelMon11";
-            labelMon11.Size = new System.Drawing.Size(20, 11);
-            labelMon11.TabIndex = 118;
-            labelMon11.Text = "11";
-            labelMon11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon10LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon10LL.Location = new System.Drawing.Point(89, 150);
-            labelMon10LL.Name = "labelMon10LL";
-            labelMon10LL.Size = new System.Drawing.Size(20, 13);
-            labelMon10LL.TabIndex = 117;
-            labelMon10LL.Text = "L'";
-            labelMon10LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon10HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon10HH.Location = new System.Drawing.Point(70, 150);
-            labelMon10HH.Name = "labelMon10HH";
-            labelMon10HH.Size = new System.Drawing.Size(20, 13);
-            labelMon10HH.TabIndex = 116;
-            labelMon10HH.Text = "H'";
-            labelMon10HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon10L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon10L.Location = new System.Drawing.Point(51, 150);
-            labelMon10L.Name = "labelMon10L";
-            labelMon10L.Size = new System.Drawing.Size(20, 13);
-            labelMon10L.TabIndex = 115;
-            labelMon10L.Text = "L";
-            labelMon10L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon10H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon10H.Location = new System.Drawing.Point(32, 150);
-            labelMon10H.Name = "labelMon10H";
-            labelMon10H.Size = new System.Drawing.Size(20, 13);
-            labelMon10H.TabIndex = 114;
-            labelMon10H.Text = "H";
-            labelMon10H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon10.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon10.Location = new System.Drawing.Point(6, 152);
-            labelMon10.Name = "labelMon10";
-            labelMon10.Size = new System.Drawing.Size(20, 11);
-            labelMon10.TabIndex = 113;
-            labelMon10.Text = "10";
-            labelMon10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon9LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon9LL.Location = new System.Drawing.Point(89, 136);
-            labelMon9LL.Name = "labelMon9LL";
-            labelMon9LL.Size = new System.Drawing.Size(20, 13);
-            labelMon9LL.TabIndex = 112;
-            labelMon9LL.Text = "L'";
-            labelMon9LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon9HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon9HH.Location = new System.Drawing.Point(70, 136);
-            labelMon9HH.Name = "labelMon9HH";
-            labelMon9HH.Size = new System.Drawing.Size(20, 13);
-            labelMon9HH.TabIndex = 111;
-            labelMon9HH.Text = "H'";
-            labelMon9HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon9L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon9L.Location = new System.Drawing.Point(51, 136);
-            labelMon9L.Name = "labelMon9L";
-            labelMon9L.Size = new System.Drawing.Size(20, 13);
-            labelMon9L.TabIndex = 110;
-            labelMon9L.Text = "L";
-            labelMon9L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon9H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon9H.Location = new System.Drawing.Point(32, 136);
-            labelMon9H.Name = "labelMon9H";
-            labelMon9H.Size = new System.Drawing.Size(20, 13);
-            labelMon9H.TabIndex = 109;
-            labelMon9H.Text = "H";
-            labelMon9H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon9.Location = new System.Drawing.Point(6, 138);
-            labelMon9.Name = "labelMon9";
-            labelMon9.Size = new System.Drawing.Size(20, 11);
-            labelMon9.TabIndex = 108;
-            labelMon9.Text = "9";
-            labelMon9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon8LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon8LL.Location = new System.Drawing.Point(89, 123);
-            labelMon8LL.Name = "labelMon8LL";
-            labelMon8LL.Size = new System.Drawing.Size(20, 13);
-            labelMon8LL.TabIndex = 107;
-            labelMon8LL.Text = "L'";
-            labelMon8LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon8HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon8HH.Location = new System.Drawing.Point(70, 123);
-            labelMon8HH.Name = "labelMon8HH";
-            labelMon8HH.Size = new System.Drawing.Size(20, 13);
-            labelMon8HH.TabIndex = 106;
-            labelMon8HH.Text = "H'";
-            labelMon8HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon8L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon8L.Location = new System.Drawing.Point(51, 123);
-            labelMon8L.Name = "labelMon8L";
-            labelMon8L.Size = new System.Drawing.Size(20, 13);
-            labelMon8L.TabIndex = 105;
-            labelMon8L.Text = "L";
-            labelMon8L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon8H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon8H.Location = new System.Drawing.Point(32, 123);
-            labelMon8H.Name = "labelMon8H";
-            labelMon8H.Size = new System.Drawing.Size(20, 13);
-            labelMon8H.TabIndex = 104;
-            labelMon8H.Text = "H";
-            labelMon8H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon8.Location = new System.Drawing.Point(6, 125);
-            labelMon8.Name = "labelMon8";
-            labelMon8.Size = new System.Drawing.Size(20, 11);
-            labelMon8.TabIndex = 103;
-            labelMon8.Text = "8";
-            labelMon8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon7LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon7LL.Location = new System.Drawing.Point(89, 109);
-            labelMon7LL.Name = "labelMon7LL";
-            labelMon7LL.Size = new System.Drawing.Size(20, 13);
-            labelMon7LL.TabIndex = 102;
-            labelMon7LL.Text = "L'";
-            labelMon7LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon7HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon7HH.Location = new System.Drawing.Point(70, 109);
-            labelMon7HH.Name = "labelMon7HH";
-            labelMon7HH.Size = new System.Drawing.Size(20, 13);
-            labelMon7HH.TabIndex = 101;
-            labelMon7HH.Text = "H'";
-            labelMon7HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon7L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon7L.Location = new System.Drawing.Point(51, 109);
-            labelMon7L.Name = "labelMon7L";
-            labelMon7L.Size = new System.Drawing.Size(20, 13);
-            labelMon7L.TabIndex = 100;
-            labelMon7L.Text = "L";
-            labelMon7L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon7H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon7H.Location = new System.Drawing.Point(32, 109);
-            labelMon7H.Name = "labelMon7H";
-            labelMon7H.Size = new System.Drawing.Size(20, 13);
-            labelMon7H.TabIndex = 99;
-            labelMon7H.Text = "H";
-            labelMon7H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon7.Location = new System.Drawing.Point(6, 111);
-            labelMon7.Name = "labelMon7";
-            labelMon7.Size = new System.Drawing.Size(20, 11);
-            labelMon7.TabIndex = 98;
-            labelMon7.Text = "7";
-            labelMon7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon6LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon6LL.Location = new System.Drawing.Point(89, 95);
-            labelMon6LL.Name = "labelMon6LL";
-            labelMon6LL.Size = new System.Drawing.Size(20, 13);
-            labelMon6LL.TabIndex = 97;
-            labelMon6LL.Text = "L'";
-            labelMon6LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon6HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon6HH.Location = new System.Drawing.Point(70, 95);
-            labelMon6HH.Name = "labelMon6HH";
-            labelMon6HH.Size = new System.Drawing.Size(20, 13);
-            labelMon6HH.TabIndex = 96;
-            labelMon6HH.Text = "H'";
-            labelMon6HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon6L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon6L.Location = new System.Drawing.Point(51, 95);
-            labelMon6L.Name = "labelMon6L";
-            labelMon6L.Size = new System.Drawing.Size(20, 13);
-            labelMon6L.TabIndex = 95;
-            labelMon6L.Text = "L";
-            labelMon6L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon6H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon6H.Location = new System.Drawing.Point(32, 95);
-            labelMon6H.Name = "labelMon6H";
-            labelMon6H.Size = new System.Drawing.Size(20, 13);
-            labelMon6H.TabIndex = 94;
-            labelMon6H.Text = "H";
-            labelMon6H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon6.Location = new System.Drawing.Point(6, 97);
-            labelMon6.Name = "labelMon6";
-            labelMon6.Size = new System.Drawing.Size(20, 11);
-            labelMon6.TabIndex = 93;
-            labelMon6.Text = "6";
-            labelMon6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon5LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon5LL.Location = new System.Drawing.Point(89, 81);
-            labelMon5LL.Name = "labelMon5LL";
-            labelMon5LL.Size = new System.Drawing.Size(20, 13);
-            labelMon5LL.TabIndex = 92;
-            labelMon5LL.Text = "L'";
-            labelMon5LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon5HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon5HH.Location = new System.Drawing.Point(70, 81);
-            labelMon5HH.Name = "labelMon5HH";
-            labelMon5HH.Size = new System.Drawing.Size(20, 13);
-            labelMon5HH.TabIndex = 91;
-            labelMon5HH.Text = "H'";
-            labelMon5HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon5L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon5L.Location = new System.Drawing.Point(51, 81);
-            labelMon5L.Name = "labelMon5L";
-            labelMon5L.Size = new System.Drawing.Size(20, 13);
-            labelMon5L.TabIndex = 90;
-            labelMon5L.Text = "L";
-            labelMon5L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon5H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon5H.Location = new System.Drawing.Point(32, 81);
-            labelMon5H.Name = "labelMon5H";
-            labelMon5H.Size = new System.Drawing.Size(20, 13);
-            labelMon5H.TabIndex = 89;
-            labelMon5H.Text = "H";
-            labelMon5H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon5.Location = new System.Drawing.Point(6, 83);
-            labelMon5.Name = "labelMon5";
-            labelMon5.Size = new System.Drawing.Size(20, 11);
-            labelMon5.TabIndex = 88;
-            labelMon5.Text = "5";
-            labelMon5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon4LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon4LL.Location = new System.Drawing.Point(89, 68);
-            labelMon4LL.Name = "labelMon4LL";
-            labelMon4LL.Size = new System.Drawing.Size(20, 13);
-            labelMon4LL.TabIndex = 87;
-            labelMon4LL.Text = "L'";
-            labelMon4LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon4HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon4HH.Location = new System.Drawing.Point(70, 68);
-            labelMon4HH.Name = "labelMon4HH";
-            labelMon4HH.Size = new System.Drawing.Size(20, 13);
-            labelMon4HH.TabIndex = 86;
-            labelMon4HH.Text = "H'";
-            labelMon4HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon4L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon4L.Location = new System.Drawing.Point(51, 68);
-            labelMon4L.Name = "labelMon4L";
-            labelMon4L.Size = new System.Drawing.Size(20, 13);
-            labelMon4L.TabIndex = 85;
-            labelMon4L.Text = "L";
-            labelMon4L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon4H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon4H.Location = new System.Drawing.Point(32, 68);
-            labelMon4H.Name = "labelMon4H";
-            labelMon4H.Size = new System.Drawing.Size(20, 13);
-            labelMon4H.TabIndex = 84;
-            labelMon4H.Text = "H";
-            labelMon4H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon4.Location = new System.Drawing.Point(6, 70);
-            labelMon4.Name = "labelMon4";
-            labelMon4.Size = new System.Drawing.Size(20, 11);
-            labelMon4.TabIndex = 83;
-            labelMon4.Text = "4";
-            labelMon4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon3LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon3LL.Location = new System.Drawing.Point(89, 54);
-            labelMon3LL.Name = "labelMon3LL";
-            labelMon3LL.Size = new System.Drawing.Size(20, 13);
-            labelMon3LL.TabIndex = 82;
-            labelMon3LL.Text = "L'";
-            labelMon3LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon3HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon3HH.Location = new System.Drawing.Point(70, 54);
-            labelMon3HH.Name = "labelMon3HH";
-            labelMon3HH.Size = new System.Drawing.Size(20, 13);
-            labelMon3HH.TabIndex = 81;
-            labelMon3HH.Text = "H'";
-            labelMon3HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon3L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon3L.Location = new System.Drawing.Point(51, 54);
-            labelMon3L.Name = "labelMon3L";
-            labelMon3L.Size = new System.Drawing.Size(20, 13);
-            labelMon3L.TabIndex = 80;
-            labelMon3L.Text = "L";
-            labelMon3L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon3H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon3H.Location = new System.Drawing.Point(32, 54);
-            labelMon3H.Name = "labelMon3H";
-            labelMon3H.Size = new System.Drawing.Size(20, 13);
-            labelMon3H.TabIndex = 79;
-            labelMon3H.Text = "H";
-            labelMon3H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon3.Location = new System.Drawing.Point(6, 56);
-            labelMon3.Name = "labelMon3";
-            labelMon3.Size = new System.Drawing.Size(20, 11);
-            labelMon3.TabIndex = 78;
-            labelMon3.Text = "3";
-            labelMon3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon2LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon2LL.Location = new System.Drawing.Point(89, 40);
-            labelMon2LL.Name = "labelMon2LL";
-            labelMon2LL.Size = new System.Drawing.Size(20, 13);
-            labelMon2LL.TabIndex = 77;
-            labelMon2LL.Text = "L'";
-            labelMon2LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon2HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon2HH.Location = new System.Drawing.Point(70, 40);
-            labelMon2HH.Name = "labelMon2HH";
-            labelMon2HH.Size = new System.Drawing.Size(20, 13);
-            labelMon2HH.TabIndex = 76;
-            labelMon2HH.Text = "H'";
-            labelMon2HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon2L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon2L.Location = new System.Drawing.Point(51, 40);
-            labelMon2L.Name = "labelMon2L";
-            labelMon2L.Size = new System.Drawing.Size(20, 13);
-            labelMon2L.TabIndex = 75;
-            labelMon2L.Text = "L";
-            labelMon2L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon2H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon2H.Location = new System.Drawing.Point(32, 40);
-            labelMon2H.Name = "labelMon2H";
-            labelMon2H.Size = new System.Drawing.Size(20, 13);
-            labelMon2H.TabIndex = 74;
-            labelMon2H.Text = "H";
-            labelMon2H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon2.Location = new System.Drawing.Point(6, 42);
-            labelMon2.Name = "labelMon2";
-            labelMon2.Size = new System.Drawing.Size(20, 11);
-            labelMon2.TabIndex = 73;
-            labelMon2.Text = "2";
-            labelMon2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon1LL.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon1LL.Location = new System.Drawing.Point(89, 26);
-            labelMon1LL.Name = "labelMon1LL";
-            labelMon1LL.Size = new System.Drawing.Size(20, 13);
-            labelMon1LL.TabIndex = 72;
-            labelMon1LL.Text = "L'";
-            labelMon1LL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon1HH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon1HH.Location = new System.Drawing.Point(70, 26);
-            labelMon1HH.Name = "labelMon1HH";
-            labelMon1HH.Size = new System.Drawing.Size(20, 13);
-            labelMon1HH.TabIndex = 71;
-            labelMon1HH.Text = "H'";
-            labelMon1HH.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon1L.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon1L.Location = new System.Drawing.Point(51, 26);
-            labelMon1L.Name = "labelMon1L";
-            labelMon1L.Size = new System.Drawing.Size(20, 13);
-            labelMon1L.TabIndex = 70;
-            labelMon1L.Text = "L";
-            labelMon1L.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon1H.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            labelMon1H.Location = new System.Drawing.Point(32, 26);
-            labelMon1H.Name = "labelMon1H";
-            labelMon1H.Size = new System.Drawing.Size(20, 13);
-            labelMon1H.TabIndex = 69;
-            labelMon1H.Text = "H";
-            labelMon1H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            labelMon1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            labelMon1.Location = new System.Drawing.Point(6, 28);
-            labelMon1.Name = "labelMon1";
-            labelMon1.Size = new System.Drawing.Size(20, 11);
-            labelMon1.TabIndex = 68;
-            labelMon1.Text = "1";
-            labelMon1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.tabPageDelay.Controls.Add(this.groupBox1);
-            this.tabPageDelay.Controls.Add(this.groupBox2);
-            this.tabPageDelay.Location = new System.Drawing.Point(4, 22);
-            this.tabPageDelay.Name = "tabPageDelay";
-            this.tabPageDelay.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageDelay.Size = new System.Drawing.Size(492, 322);
-            this.tabPageDelay.TabIndex = 13;
-            this.tabPageDelay.Text = "時間";
-            this.tabPageDelay.UseVisualStyleBackColor = true;
-
-            this.groupBox1.Controls.Add(this.label4);
-            this.groupBox1.Controls.Add(this.label13);
-            this.groupBox1.Controls.Add(this.label16);
-            this.groupBox1.Controls.Add(this.label22);
-            this.groupBox1.Controls.Add(this.textBoxSpeedDischarge);
-            this.groupBox1.Controls.Add(this.textBoxProtectDischarge);
-            this.groupBox1.Controls.Add(this.textBoxChannelDelay);
-            this.groupBox1.Controls.Add(this.textBoxPulseWidth);
-            this.groupBox1.Controls.Add(this.buttonResetDelay);
-            this.groupBox1.Controls.Add(this.buttonSendDelay);
-            this.groupBox1.Controls.Add(this.label6);
-            this.groupBox1.Controls.Add(this.label7);
-            this.groupBox1.Controls.Add(this.label8);
-            this.groupBox1.Controls.Add(this.label9);
-            this.groupBox1.Controls.Add(this.label11);
-            this.groupBox1.Location = new System.Drawing.Point(9, 10);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(283, 303);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "時間設定";
-
-            this.label4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label4.Location = new System.Drawing.Point(114, 186);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(56, 12);
-            this.label4.TabIndex = 44;
-            this.label4.Text = "(0～9999)";
-            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-
-            this.label13.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label13.Location = new System.Drawing.Point(114, 162);
-            this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(56, 12);
-            this.label13.TabIndex = 43;
-            this.label13.Text = "(0～1000)";
-            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-
-            this.label16.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label16.Location = new System.Drawing.Point(114, 139);
-            this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(56, 12);
-            this.label16.TabIndex = 42;
-            this.label16.Text = "(0～9999)";
-            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-
-            this.label22.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label22.Location = new System.Drawing.Point(114, 116);
-            this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(56, 12);
-            this.label22.TabIndex = 41;
-            this.label22.Text = "(1～100)";
-            this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-
-            this.textBoxSpeedDischarge.Location = new System.Drawing.Point(176, 182);
-            this.textBoxSpeedDischarge.Name = "textBoxSpeedDischarge";
-            this.textBoxSpeedDischarge.Size = new System.Drawing.Size(46, 19);
-            this.textBoxSpeedDischarge.TabIndex = 26;
-            this.textBoxSpeedDischarge.Text = "0";
-            this.textBoxSpeedDischarge.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-
-            this.textBoxProtectDischarge.Location = new System.Drawing.Point(176, 158);
-            this.textBoxProtectDischarge.Name = "textBoxProtectDischarge";
-            this.textBoxProtectDischarge.Size = new System.Drawing.Size(46, 19);
-            this.textBoxProtectDischarge.TabIndex = 21;
-            this.textBoxProtectDischarge.Text = "0";
-            this.textBoxProtectDischarge.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-
-            this.textBoxChannelDelay.Location = new System.Drawing.Point(176, 135);
-            this.textBoxChannelDelay.Name = "textBoxChannelDelay";
-            this.textBoxChannelDelay.Size = new System.Drawing.Size(46, 19);
-            this.textBoxChannelDelay.TabIndex = 16;
-            this.textBoxChannelDelay.Text = "0";
-            this.textBoxChannelDelay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-
-            this.textBoxPulseWidth.Location = new System.Drawing.Point(176, 113);
-            this.textBoxPulseWidth.Name = "textBoxPulseWidth";
-            this.textBoxPulseWidth.Size = new System.Drawing.Size(46, 19);
-            this.textBoxPulseWidth.TabIndex = 11;
-            this.textBoxPulseWidth.Text = "5";
-            this.textBoxPulseWidth.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-
-            this.buttonResetDelay.AutoSize = true;
-            this.buttonResetDelay.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.buttonResetDelay.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonResetDelay.Location = new System.Drawing.Point(200, 14);
-            this.buttonResetDelay.Name = "buttonResetDelay";
-            this.buttonResetDelay.Size = new System.Drawing.Size(77, 23);
-            this.buttonResetDelay.TabIndex = 1;
-            this.buttonResetDelay.Text = "設定リセット";
-            this.buttonResetDelay.UseVisualStyleBackColor = true;
-            this.buttonResetDelay.Click += new System.EventHandler(this.buttonResetDelay_Click);
-
-            this.buttonSendDelay.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.buttonSendDelay.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonSendDelay.Location = new System.Drawing.Point(222, 265);
-            this.buttonSendDelay.Name = "buttonSendDelay";
-            this.buttonSendDelay.Size = new System.Drawing.Size(55, 23);
-            this.buttonSendDelay.TabIndex = 40;
-            this.buttonSendDelay.Text = "送信";
-            this.buttonSendDelay.UseVisualStyleBackColor = true;
-            this.buttonSendDelay.Click += new System.EventHandler(this.buttonSendDelay_Click);
-
-            this.label6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label6.Location = new System.Drawing.Point(8, 186);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(100, 12);
-            this.label6.TabIndex = 25;
-            this.label6.Text = "加速放電";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label7.Location = new System.Drawing.Point(8, 162);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(100, 12);
-            this.label7.TabIndex = 20;
-            this.label7.Text = "保護放電";
-            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label8.Location = new System.Drawing.Point(8, 139);
-            this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(100, 12);
-            this.label8.TabIndex = 15;
-            this.label8.Text = "チャネルディレイ";
-            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label9.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label9.Location = new System.Drawing.Point(8, 116);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(100, 12);
-            this.label9.TabIndex = 10;
-            this.label9.Text = "Switchedパルス幅";
-            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label11.AutoSize = true;
-            this.label11.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label11.Location = new System.Drawing.Point(142, 79);
-            this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(74, 12);
-            this.label11.TabIndex = 9;
-            this.label11.Text = "[ms] で指定";
-            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.groupBox2.Controls.Add(this.buttonRedispDelay);
-            this.groupBox2.Controls.Add(this.labelSpeedDischarge);
-            this.groupBox2.Controls.Add(this.labelProtectDischarge);
-            this.groupBox2.Controls.Add(this.labelChannelDelay);
-            this.groupBox2.Controls.Add(this.labelPulseWidth);
-            this.groupBox2.Location = new System.Drawing.Point(298, 9);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(186, 304);
-            this.groupBox2.TabIndex = 1;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "状態確認";
-
-            this.buttonRedispDelay.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonRedispDelay.Location = new System.Drawing.Point(130, 266);
-            this.buttonRedispDelay.Name = "buttonRedispDelay";
-            this.buttonRedispDelay.Size = new System.Drawing.Size(40, 23);
-            this.buttonRedispDelay.TabIndex = 31;
-            this.buttonRedispDelay.Text = "更新";
-            this.buttonRedispDelay.UseVisualStyleBackColor = true;
-            this.buttonRedispDelay.Click += new System.EventHandler(this.buttonDelayRedisp_Click);
-
-            this.labelSpeedDischarge.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelSpeedDischarge.Location = new System.Drawing.Point(24, 185);
-            this.labelSpeedDischarge.Name = "labelSpeedDischarge";
-            this.labelSpeedDischarge.Size = new System.Drawing.Size(46, 14);
-            this.labelSpeedDischarge.TabIndex = 19;
-            this.labelSpeedDischarge.Text = "speed";
-            this.labelSpeedDischarge.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelProtectDischarge.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelProtectDischarge.Location = new System.Drawing.Point(24, 161);
-            this.labelProtectDischarge.Name = "labelProtectDischarge";
-            this.labelProtectDischarge.Size = new System.Drawing.Size(46, 14);
-            this.labelProtectDischarge.TabIndex = 15;
-            this.labelProtectDischarge.Text = "protect";
-            this.labelProtectDischarge.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelChannelDelay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelChannelDelay.Location = new System.Drawing.Point(24, 138);
-            this.labelChannelDelay.Name = "labelChannelDelay";
-            this.labelChannelDelay.Size = new System.Drawing.Size(46, 14);
-            this.labelChannelDelay.TabIndex = 11;
-            this.labelChannelDelay.Text = "delay";
-            this.labelChannelDelay.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelPulseWidth.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelPulseWidth.Location = new System.Drawing.Point(24, 115);
-            this.labelPulseWidth.Name = "labelPulseWidth";
-            this.labelPulseWidth.Size = new System.Drawing.Size(46, 14);
-            this.labelPulseWidth.TabIndex = 7;
-            this.labelPulseWidth.Text = "pulse";
-            this.labelPulseWidth.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.tabPageExtIo.Controls.Add(this.groupBoxIntrSimulate);
-            this.tabPageExtIo.Controls.Add(this.groupBoxExtBit);
-            this.tabPageExtIo.Location = new System.Drawing.Point(4, 22);
-            this.tabPageExtIo.Name = "tabPageExtIo";
-            this.tabPageExtIo.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageExtIo.Size = new System.Drawing.Size(492, 322);
-            this.tabPageExtIo.TabIndex = 14;
-            this.tabPageExtIo.Text = "外部I/O";
-            this.tabPageExtIo.UseVisualStyleBackColor = true;
-
-            this.groupBoxIntrSimulate.Controls.Add(this.labelEndInterlock);
-            this.groupBoxIntrSimulate.Controls.Add(this.labelEndSpeed);
-            this.groupBoxIntrSimulate.Controls.Add(this.labelSwitched);
-            this.groupBoxIntrSimulate.Controls.Add(this.labelEndProtect);
-            this.groupBoxIntrSimulate.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.groupBoxIntrSimulate.Location = new System.Drawing.Point(272, 6);
-            this.groupBoxIntrSimulate.Name = "groupBoxIntrSimulate";
-            this.groupBoxIntrSimulate.Size = new System.Drawing.Size(186, 304);
-            this.groupBoxIntrSimulate.TabIndex = 3;
-            this.groupBoxIntrSimulate.TabStop = false;
-            this.groupBoxIntrSimulate.Text = "疑似割り込み";
-
-            this.labelEndInterlock.AutoSize = true;
-            this.labelEndInterlock.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelEndInterlock.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelEndInterlock.Location = new System.Drawing.Point(24, 185);
-            this.labelEndInterlock.MaximumSize = new System.Drawing.Size(140, 35);
-            this.labelEndInterlock.MinimumSize = new System.Drawing.Size(140, 35);
-            this.labelEndInterlock.Name = "labelEndInterlock";
-            this.labelEndInterlock.Size = new System.Drawing.Size(140, 35);
-            this.labelEndInterlock.TabIndex = 19;
-            this.labelEndInterlock.Text = "  OPEN_START 解除   オープン完了";
-            this.labelEndInterlock.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEndInterlock.Click += new System.EventHandler(this.labelEndInterlock_Click);
-
-            this.labelEndSpeed.AutoSize = true;
-            this.labelEndSpeed.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelEndSpeed.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelEndSpeed.Location = new System.Drawing.Point(24, 135);
-            this.labelEndSpeed.MaximumSize = new System.Drawing.Size(140, 35);
-            this.labelEndSpeed.MinimumSize = new System.Drawing.Size(140, 35);
-            this.labelEndSpeed.Name = "labelEndSpeed";
-            this.labelEndSpeed.Size = new System.Drawing.Size(140, 35);
-            this.labelEndSpeed.TabIndex = 15;
-            this.labelEndSpeed.Text = "  DISCHARGE 解除   加速放電完了";
-            this.labelEndSpeed.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEndSpeed.Click += new System.EventHandler(this.labelEndSpeed_Click);
-
-            this.labelSwitched.AutoSize = true;
-            this.labelSwitched.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelSwitched.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelSwitched.Location = new System.Drawing.Point(24, 85);
-            this.labelSwitched.MaximumSize = new System.Drawing.Size(140, 35);
-            this.labelSwitched.MinimumSize = new System.Drawing.Size(140, 35);
-            this.labelSwitched.Name = "labelSwitched";
-            this.labelSwitched.Size = new System.Drawing.Size(140, 35);
-            this.labelSwitched.TabIndex = 11;
-            this.labelSwitched.Text = "   CH_DELAY 解除   クローズ完了";
-            this.labelSwitched.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelSwitched.Click += new System.EventHandler(this.labelSwitched_Click);
-
-            this.labelEndProtect.AutoSize = true;
-            this.labelEndProtect.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelEndProtect.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelEndProtect.Location = new System.Drawing.Point(24, 35);
-            this.labelEndProtect.MaximumSize = new System.Drawing.Size(140, 35);
-            this.labelEndProtect.MinimumSize = new System.Drawing.Size(140, 35);
-            this.labelEndProtect.Name = "labelEndProtect";
-            this.labelEndProtect.Size = new System.Drawing.Size(140, 35);
-            this.labelEndProtect.TabIndex = 7;
-            this.labelEndProtect.Text = "CLOSE_START 解除 保護放電完了 ";
-            this.labelEndProtect.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelEndProtect.Click += new System.EventHandler(this.labelEndProtect_Click);
-
-            this.groupBoxExtBit.Controls.Add(this.labelExtNpn);
-            this.groupBoxExtBit.Controls.Add(this.labelExtBitInterlock);
-            this.groupBoxExtBit.Controls.Add(this.labelExtBitCtrl);
-            this.groupBoxExtBit.Controls.Add(this.label25);
-            this.groupBoxExtBit.Controls.Add(this.label3);
-            this.groupBoxExtBit.Controls.Add(this.buttonExtUpdate);
-            this.groupBoxExtBit.Controls.Add(this.labelExtBitIn);
-            this.groupBoxExtBit.Controls.Add(this.label19);
-            this.groupBoxExtBit.Controls.Add(this.label20);
-            this.groupBoxExtBit.Controls.Add(this.labelExtBitOutHiLow);
-            this.groupBoxExtBit.Controls.Add(this.labelExtBitOutOnOff);
-            this.groupBoxExtBit.Location = new System.Drawing.Point(6, 6);
-            this.groupBoxExtBit.Name = "groupBoxExtBit";
-            this.groupBoxExtBit.Size = new System.Drawing.Size(186, 304);
-            this.groupBoxExtBit.TabIndex = 2;
-            this.groupBoxExtBit.TabStop = false;
-            this.groupBoxExtBit.Text = "ビットの状態";
-
-            this.labelExtNpn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelExtNpn.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelExtNpn.Location = new System.Drawing.Point(109, 240);
-            this.labelExtNpn.Name = "labelExtNpn";
-            this.labelExtNpn.Size = new System.Drawing.Size(65, 20);
-            this.labelExtNpn.TabIndex = 66;
-            this.labelExtNpn.Text = "NPN";
-            this.labelExtNpn.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.labelExtBitCtrl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelExtBitCtrl.Font = new System.Drawing.Font("ＭＳ ゴシック", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelExtBitCtrl.Location = new System.Drawing.Point(24, 195);
-            this.labelExtBitCtrl.Name = "labelExtBitCtrl";
-            this.labelExtBitCtrl.Size = new System.Drawing.Size(150, 25);
-            this.labelExtBitCtrl.TabIndex = 68;
-            this.labelExtBitCtrl.Text = "Control";
-            this.labelExtBitCtrl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label25.AutoSize = true;
-            this.label25.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label25.Location = new System.Drawing.Point(15, 180);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(31, 12);
-            this.label25.TabIndex = 67;
-            this.label25.Text = "制御";
-            this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.labelExtBitInterlock.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelExtBitInterlock.Font = new System.Drawing.Font("MS UI Gothic", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelExtBitInterlock.Location = new System.Drawing.Point(24, 240);
-            this.labelExtBitInterlock.Name = "labelExtBitInterlock";
-            this.labelExtBitInterlock.Size = new System.Drawing.Size(65, 20);
-            this.labelExtBitInterlock.TabIndex = 64;
-            this.labelExtBitInterlock.Text = "Interlock";
-            this.labelExtBitInterlock.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.label3.AutoSize = true;
-            this.label3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label3.Location = new System.Drawing.Point(15, 126);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(79, 12);
-            this.label3.TabIndex = 32;
-            this.label3.Text = "出力 Hi/Low";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.buttonExtUpdate.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonExtUpdate.Location = new System.Drawing.Point(134, 275);
-            this.buttonExtUpdate.Name = "buttonExtUpdate";
-            this.buttonExtUpdate.Size = new System.Drawing.Size(40, 23);
-            this.buttonExtUpdate.TabIndex = 31;
-            this.buttonExtUpdate.Text = "更新";
-            this.buttonExtUpdate.UseVisualStyleBackColor = true;
-            this.buttonExtUpdate.Click += new System.EventHandler(this.buttonExtUpdate_Click);
-
-            this.labelExtBitIn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelExtBitIn.Font = new System.Drawing.Font("ＭＳ ゴシック", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelExtBitIn.Location = new System.Drawing.Point(24, 35);
-            this.labelExtBitIn.Name = "labelExtBitIn";
-            this.labelExtBitIn.Size = new System.Drawing.Size(150, 25);
-            this.labelExtBitIn.TabIndex = 1;
-            this.labelExtBitIn.Text = "Input";
-            this.labelExtBitIn.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label19.AutoSize = true;
-            this.label19.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label19.Location = new System.Drawing.Point(15, 20);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(31, 12);
-            this.label19.TabIndex = 0;
-            this.label19.Text = "入力";
-            this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.label20.AutoSize = true;
-            this.label20.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label20.Location = new System.Drawing.Point(15, 72);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(78, 12);
-            this.label20.TabIndex = 6;
-            this.label20.Text = "出力 On/Off";
-            this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.labelExtBitOutHiLow.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelExtBitOutHiLow.Font = new System.Drawing.Font("ＭＳ ゴシック", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelExtBitOutHiLow.Location = new System.Drawing.Point(24, 142);
-            this.labelExtBitOutHiLow.Name = "labelExtBitOutHiLow";
-            this.labelExtBitOutHiLow.Size = new System.Drawing.Size(150, 25);
-            this.labelExtBitOutHiLow.TabIndex = 19;
-            this.labelExtBitOutHiLow.Text = "Output Hi/Low";
-            this.labelExtBitOutHiLow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelExtBitOutOnOff.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelExtBitOutOnOff.Font = new System.Drawing.Font("ＭＳ ゴシック", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelExtBitOutOnOff.Location = new System.Drawing.Point(24, 87);
-            this.labelExtBitOutOnOff.Name = "labelExtBitOutOnOff";
-            this.labelExtBitOutOnOff.Size = new System.Drawing.Size(150, 25);
-            this.labelExtBitOutOnOff.TabIndex = 7;
-            this.labelExtBitOutOnOff.Text = "Output On/Off";
-            this.labelExtBitOutOnOff.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.tabPageCount.Controls.Add(this.labelTitleTrig);
-            this.tabPageCount.Controls.Add(this.labelCountTrig);
-            this.tabPageCount.Controls.Add(this.label5);
-            this.tabPageCount.Controls.Add(this.label26);
-            this.tabPageCount.Controls.Add(this.label15);
-            this.tabPageCount.Controls.Add(this.labelCountIsolate4);
-            this.tabPageCount.Controls.Add(this.labelCountIsolate3);
-            this.tabPageCount.Controls.Add(this.labelCountSelectIsolate);
-            this.tabPageCount.Controls.Add(this.labelCountTitIeIsolate);
-            this.tabPageCount.Controls.Add(this.labelCountIsolate2);
-            this.tabPageCount.Controls.Add(this.labelCountIsolate1);
-            this.tabPageCount.Controls.Add(this.buttonCountReset);
-            this.tabPageCount.Controls.Add(this.comboBoxCountOutSelect);
-            this.tabPageCount.Controls.Add(this.comboBoxCountInSelect);
-            this.tabPageCount.Controls.Add(this.labelCountTitlePd);
-            this.tabPageCount.Controls.Add(this.labelCountPd);
-            this.tabPageCount.Controls.Add(this.labelCountTitleL);
-            this.tabPageCount.Controls.Add(this.labelCountTitleH);
-            this.tabPageCount.Controls.Add(this.label68);
-            this.tabPageCount.Controls.Add(this.label69);
-            this.tabPageCount.Controls.Add(this.label70);
-            this.tabPageCount.Controls.Add(this.label71);
-            this.tabPageCount.Controls.Add(this.label72);
-            this.tabPageCount.Controls.Add(this.label75);
-            this.tabPageCount.Controls.Add(this.labelCountL3);
-            this.tabPageCount.Controls.Add(this.labelCountL2);
-            this.tabPageCount.Controls.Add(this.labelCountH2);
-            this.tabPageCount.Controls.Add(this.buttonCountRedisp);
-            this.tabPageCount.Controls.Add(this.labelCountL1);
-            this.tabPageCount.Controls.Add(this.labelCountH1);
-            this.tabPageCount.Controls.Add(this.label23);
-            this.tabPageCount.Controls.Add(this.label24);
-            this.tabPageCount.Controls.Add(this.labelCountCh24);
-            this.tabPageCount.Controls.Add(this.labelCountCh23);
-            this.tabPageCount.Controls.Add(this.labelCountCh22);
-            this.tabPageCount.Controls.Add(this.labelCountCh21);
-            this.tabPageCount.Controls.Add(this.labelCountCh20);
-            this.tabPageCount.Controls.Add(this.labelCountCh19);
-            this.tabPageCount.Controls.Add(this.labelCountCh18);
-            this.tabPageCount.Controls.Add(this.labelCountCh17);
-            this.tabPageCount.Controls.Add(this.labelCountCh16);
-            this.tabPageCount.Controls.Add(this.labelCountCh15);
-            this.tabPageCount.Controls.Add(this.labelCountCh14);
-            this.tabPageCount.Controls.Add(this.labelCountCh13);
-            this.tabPageCount.Controls.Add(this.labelCountCh12);
-            this.tabPageCount.Controls.Add(this.labelCountCh11);
-            this.tabPageCount.Controls.Add(this.labelCountCh10);
-            this.tabPageCount.Controls.Add(this.labelCountCh9);
-            this.tabPageCount.Controls.Add(this.labelCountCh8);
-            this.tabPageCount.Controls.Add(this.labelCountCh7);
-            this.tabPageCount.Controls.Add(this.labelCountCh6);
-            this.tabPageCount.Controls.Add(this.labelCountCh5);
-            this.tabPageCount.Controls.Add(this.labelCountCh4);
-            this.tabPageCount.Controls.Add(this.labelCountCh3);
-            this.tabPageCount.Controls.Add(this.labelCountCh2);
-            this.tabPageCount.Controls.Add(this.labelCountCh1);
-            this.tabPageCount.Location = new System.Drawing.Point(4, 22);
-            this.tabPageCount.Name = "tabPageCount";
-            this.tabPageCount.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPageCount.Size = new System.Drawing.Size(492, 322);
-            this.tabPageCount.TabIndex = 15;
-            this.tabPageCount.Text = "カウント";
-            this.tabPageCount.UseVisualStyleBackColor = true;
-
-            this.labelTitleTrig.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelTitleTrig.Location = new System.Drawing.Point(268, 18);
-            this.labelTitleTrig.Name = "labelTitleTrig";
-            this.labelTitleTrig.Size = new System.Drawing.Size(52, 16);
-            this.labelTitleTrig.TabIndex = 87;
-            this.labelTitleTrig.Text = "ImpTrig";
-            this.labelTitleTrig.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountTrig.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelCountTrig.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountTrig.Location = new System.Drawing.Point(324, 18);
-            this.labelCountTrig.Name = "labelCountTrig";
-            this.labelCountTrig.Size = new System.Drawing.Size(80, 16);
-            this.labelCountTrig.TabIndex = 86;
-            this.labelCountTrig.Text = "Trig";
-            this.labelCountTrig.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.label5.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label5.Location = new System.Drawing.Point(150, 65);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(35, 14);
-            this.label5.TabIndex = 85;
-            this.label5.Text = "LCR";
-            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.label26.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label26.Location = new System.Drawing.Point(150, 44);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(35, 14);
-            this.label26.TabIndex = 84;
-            this.label26.Text = "IMP";
-            this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.label15.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label15.Location = new System.Drawing.Point(284, 66);
-            this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(36, 12);
-            this.label15.TabIndex = 82;
-            this.label15.Text = "保護";
-            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountIsolate4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelCountIsolate4.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountIsolate4.Location = new System.Drawing.Point(324, 92);
-            this.labelCountIsolate4.Name = "labelCountIsolate4";
-            this.labelCountIsolate4.Size = new System.Drawing.Size(80, 16);
-            this.labelCountIsolate4.TabIndex = 81;
-            this.labelCountIsolate4.Text = "HL4";
-            this.labelCountIsolate4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountIsolate3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelCountIsolate3.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountIsolate3.Location = new System.Drawing.Point(238, 93);
-            this.labelCountIsolate3.Name = "labelCountIsolate3";
-            this.labelCountIsolate3.Size = new System.Drawing.Size(80, 16);
-            this.labelCountIsolate3.TabIndex = 80;
-            this.labelCountIsolate3.Text = "HL3";
-            this.labelCountIsolate3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountSelectIsolate.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountSelectIsolate.Location = new System.Drawing.Point(5, 101);
-            this.labelCountSelectIsolate.Name = "labelCountSelectIsolate";
-            this.labelCountSelectIsolate.Size = new System.Drawing.Size(60, 14);
-            this.labelCountSelectIsolate.TabIndex = 79;
-            this.labelCountSelectIsolate.Text = "1-4";
-            this.labelCountSelectIsolate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.labelCountTitIeIsolate.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountTitIeIsolate.Location = new System.Drawing.Point(5, 87);
-            this.labelCountTitIeIsolate.Name = "labelCountTitIeIsolate";
-            this.labelCountTitIeIsolate.Size = new System.Drawing.Size(60, 14);
-            this.labelCountTitIeIsolate.TabIndex = 78;
-            this.labelCountTitIeIsolate.Text = "LV-HV間";
-            this.labelCountTitIeIsolate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-
-            this.labelCountIsolate2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelCountIsolate2.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountIsolate2.Location = new System.Drawing.Point(152, 92);
-            this.labelCountIsolate2.Name = "labelCountIsolate2";
-            this.labelCountIsolate2.Size = new System.Drawing.Size(80, 16);
-            this.labelCountIsolate2.TabIndex = 77;
-            this.labelCountIsolate2.Text = "HL2";
-            this.labelCountIsolate2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountIsolate1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelCountIsolate1.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountIsolate1.Location = new System.Drawing.Point(66, 93);
-            this.labelCountIsolate1.Name = "labelCountIsolate1";
-            this.labelCountIsolate1.Size = new System.Drawing.Size(80, 16);
-            this.labelCountIsolate1.TabIndex = 76;
-            this.labelCountIsolate1.Text = "HL1";
-            this.labelCountIsolate1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.buttonCountReset.BackColor = System.Drawing.Color.Yellow;
-            this.buttonCountReset.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.buttonCountReset.Location = new System.Drawing.Point(426, 229);
-            this.buttonCountReset.Name = "buttonCountReset";
-            this.buttonCountReset.Size = new System.Drawing.Size(51, 23);
-            this.buttonCountReset.TabIndex = 75;
-            this.buttonCountReset.Text = "リセット";
-            this.buttonCountReset.UseVisualStyleBackColor = false;
-            this.buttonCountReset.Click += new System.EventHandler(this.buttonCountReset_Click);
-
-            this.comboBoxCountOutSelect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxCountOutSelect.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.comboBoxCountOutSelect.FormattingEnabled = true;
-            this.comboBoxCountOutSelect.Items.AddRange(new object[] {
-            "H",
-            "L",
-            "H\'",
-            "L\'"});
-            this.comboBoxCountOutSelect.Location = new System.Drawing.Point(66, 136);
-            this.comboBoxCountOutSelect.Name = "comboBoxCountOutSelect";
-            this.comboBoxCountOutSelect.Size = new System.Drawing.Size(51, 20);
-            this.comboBoxCountOutSelect.TabIndex = 74;
-
-            this.comboBoxCountInSelect.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxCountInSelect.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.comboBoxCountInSelect.FormattingEnabled = true;
-            this.comboBoxCountInSelect.Items.AddRange(new object[] {
-            "H",
-            "L"});
-            this.comboBoxCountInSelect.Location = new System.Drawing.Point(66, 19);
-            this.comboBoxCountInSelect.Name = "comboBoxCountInSelect";
-            this.comboBoxCountInSelect.Size = new System.Drawing.Size(51, 20);
-            this.comboBoxCountInSelect.TabIndex = 83;
-
-            this.labelCountTitlePd.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountTitlePd.Location = new System.Drawing.Point(274, 44);
-            this.labelCountTitlePd.Name = "labelCountTitlePd";
-            this.labelCountTitlePd.Size = new System.Drawing.Size(46, 16);
-            this.labelCountTitlePd.TabIndex = 73;
-            this.labelCountTitlePd.Text = "AC PD";
-            this.labelCountTitlePd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountPd.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.labelCountPd.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountPd.Location = new System.Drawing.Point(324, 42);
-            this.labelCountPd.Name = "labelCountPd";
-            this.labelCountPd.Size = new System.Drawing.Size(80, 16);
-            this.labelCountPd.TabIndex = 72;
-            this.labelCountPd.Text = "AC PD";
-            this.labelCountPd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-
-            this.labelCountTitleL.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.labelCountTitleL.Location = new System.Drawing.Point(5, 66);
-            this.labelCountTitleL.Name = "labelCountTitleL";
-            this.labelCountTitleL.Size = new System.Drawing.Size(60, 14);
-            this.labelCountTitleL.TabIndex = 65;
-            this.labelCountTitleL.Text = "REG";
-            this.labelCountTitleL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.components = new System.ComponentModel.Container();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+
+            //'-----------------------------------------------------------------------------
+            //'リレー
+            //'-----------------------------------------------------------------------------
+            this.Relay = new System.Windows.Forms.TabPage();
+            //リレー設定
+            this.groupBoxSetRelay = new System.Windows.Forms.GroupBox();
+            this.comboBoxErr = new System.Windows.Forms.ComboBox();
+            this.buttonDischarge = new System.Windows.Forms.Button();
+            this.label14 = new System.Windows.Forms.Label();
+            this.checkBoxCh24 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh20 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh16 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh12 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh23 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh19 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh15 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh11 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh22 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh18 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh14 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh21 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh17 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh13 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxCh1 = new System.Windows.Forms.CheckBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.labelLedSet = new System.Windows.Forms.Label();
+            this.radioButtonSetLedRemote = new System.Windows.Forms.RadioButton();
+            this.buttonSettingReset = new System.Windows.Forms.Button();
+            this.buttonClose = new System.Windows.Forms.Button();
+            this.buttonOpen = new System.Windows.Forms.Button();
+            this.label1Ch21 = new System.Windows.Forms.Label();
+            this.comboBoxCh24 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh23 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh22 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh21 = new System.Windows.Forms.ComboBox();
+            this.labelCh17 = new System.Windows.Forms.Label();
+            this.comboBoxCh20 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh19 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh18 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh17 = new System.Windows.Forms.ComboBox();
+            this.labelCh13 = new System.Windows.Forms.Label();
+            this.comboBoxCh16 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh15 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh14 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh13 = new System.Windows.Forms.ComboBox();
+            this.labelCh9 = new System.Windows.Forms.Label();
+            this.comboBoxCh12 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh11 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh10 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh9 = new System.Windows.Forms.ComboBox();
+            this.labelCh5 = new System.Windows.Forms.Label();
+            this.comboBoxCh8 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh7 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh6 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh5 = new System.Windows.Forms.ComboBox();
+            this.labelCh1 = new System.Windows.Forms.Label();
+            this.comboBoxCh4 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh3 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh2 = new System.Windows.Forms.ComboBox();
+            this.comboBoxCh1 = new System.Windows.Forms.ComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.comboBoxPd = new System.Windows.Forms.ComboBox();
+            this.labelSetPd = new System.Windows.Forms.Label();
+            this.comboBoxInput = new System.Windows.Forms.ComboBox();
+            this.labelSetInput = new System.Windows.Forms.Label();
+            //リレー状態
+            this.groupBoxRelayStatus = new System.Windows.Forms.GroupBox();
+            this.labelErrFlash = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.radioButtonRemote = new System.Windows.Forms.RadioButton();
+            this.radioButtonError = new System.Windows.Forms.RadioButton();
+            this.radioButtonDanger = new System.Windows.Forms.RadioButton();
+            this.radioButtonPower = new System.Windows.Forms.RadioButton();
+            this.buttonUpdate = new System.Windows.Forms.Button();
+            this.labelInH3 = new System.Windows.Forms.Label();
+            this.labelInL3 = new System.Windows.Forms.Label();
+            this.labelInL2 = new System.Windows.Forms.Label();
+            this.labelInL1 = new System.Windows.Forms.Label();
+            this.labelOutPd = new System.Windows.Forms.Label();
+            this.labelInH2 = new System.Windows.Forms.Label();
+            this.labelInH1 = new System.Windows.Forms.Label();
+            this.labelInput = new System.Windows.Forms.Label();
+            this.labelOutput = new System.Windows.Forms.Label();
+            this.labelOut24 = new System.Windows.Forms.Label();
+            this.labelOut23 = new System.Windows.Forms.Label();
+            this.labelOut22 = new System.Windows.Forms.Label();
+            this.labelOut21 = new System.Windows.Forms.Label();
+            this.labelOut20 = new System.Windows.Forms.Label();
+            this.labelOut19 = new System.Windows.Forms.Label();
+            this.labelOut18 = new System.Windows.Forms.Label();
+            this.labelOut17 = new System.Windows.Forms.Label();
+            this.labelOut16 = new System.Windows.Forms.Label();
+            this.labelOut15 = new System.Windows.Forms.Label();
+            this.labelOut14 = new System.Windows.Forms.Label();
+            this.labelOut13 = new System.Windows.Forms.Label();
+            this.labelOut12 = new System.Windows.Forms.Label();
+            this.labelOut11 = new System.Windows.Forms.Label();
+            this.labelOut10 = new System.Windows.Forms.Label();
+            this.labelOut9 = new System.Windows.Forms.Label();
+            this.labelOut8 = new System.Windows.Forms.Label();
+            this.labelOut7 = new System.Windows.Forms.Label();
+            this.labelOut6 = new System.Windows.Forms.Label();
+            this.labelOut5 = new System.Windows.Forms.Label();
+            this.labelOut4 = new System.Windows.Forms.Label();
+            this.labelOut3 = new System.Windows.Forms.Label();
+            this.labelOut2 = new System.Windows.Forms.Label();
+            this.labelOut1 = new System.Windows.Forms.Label();
+            //'-----------------------------------------------------------------------------
+            //'Factory
+            //'-----------------------------------------------------------------------------
+            this.tabPageFactory = new System.Windows.Forms.TabPage();
+            this.groupBoxSerialNo = new System.Windows.Forms.GroupBox();
+            this.textBoxNowSerial = new System.Windows.Forms.TextBox();
+            this.labelSerialNoMemo = new System.Windows.Forms.Label();
+            this.labelSerialNoExample = new System.Windows.Forms.Label();
+            this.textBoxSerialNo = new System.Windows.Forms.TextBox();
+            this.buttonSerialNoWrite = new System.Windows.Forms.Button();
+            this.groupBoxMacAddress = new System.Windows.Forms.GroupBox();
+            this.textBoxNowMac = new System.Windows.Forms.TextBox();
+            this.textBoxMac6 = new System.Windows.Forms.TextBox();
+            this.textBoxMac5 = new System.Windows.Forms.TextBox();
+            this.textBoxMac4 = new System.Windows.Forms.TextBox();
+            this.textBoxMac3 = new System.Windows.Forms.TextBox();
+            this.textBoxMac2 = new System.Windows.Forms.TextBox();
+            this.textBoxMac1 = new System.Windows.Forms.TextBox();
+            this.buttonMacAddressWrite = new System.Windows.Forms.Button();
+            //'-----------------------------------------------------------------------------
+            //'F2
+            //'-----------------------------------------------------------------------------
+            this.tabPageDebug2 = new System.Windows.Forms.TabPage();
+            this.labelReadData = new System.Windows.Forms.Label();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.buttonDebug2PLLICRead = new System.Windows.Forms.Button();
+            this.buttonDebugPLLICWrite = new System.Windows.Forms.Button();
+            this.label21 = new System.Windows.Forms.Label();
+            this.comboBox6 = new System.Windows.Forms.ComboBox();
+            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.buttonDebug2Clear = new System.Windows.Forms.Button();
+            this.comboBoxBitRead = new System.Windows.Forms.ComboBox();
+            this.comboBoxBitWrite = new System.Windows.Forms.ComboBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.buttonDebug2Read = new System.Windows.Forms.Button();
+            this.buttonDebug2Write = new System.Windows.Forms.Button();
+            this.textBoxDebug2Log = new System.Windows.Forms.TextBox();
+            //'-----------------------------------------------------------------------------
+            //' FPGAバージョンアップ
+            //'-----------------------------------------------------------------------------
+            this.tabPageFPGA_VUP = new System.Windows.Forms.TabPage();
+            this.label50 = new System.Windows.Forms.Label();
+            this.labelFpgaNow = new System.Windows.Forms.Label();
+            this.labelFpgaVersion = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.buttonFPGAReboot = new System.Windows.Forms.Button();
+            this.progressBar2 = new System.Windows.Forms.ProgressBar();
+            this.label59 = new System.Windows.Forms.Label();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.label60 = new System.Windows.Forms.Label();
+            this.buttonFPGAChangePath = new System.Windows.Forms.Button();
+            this.label62 = new System.Windows.Forms.Label();
+            this.textBoxFPGAPath = new System.Windows.Forms.TextBox();
+            this.buttonFPGAOutput = new System.Windows.Forms.Button();
+            this.label58 = new System.Windows.Forms.Label();
+            //'-----------------------------------------------------------------------------
+            //'連続命令
+            //'-----------------------------------------------------------------------------
+            this.tabPageCommand = new System.Windows.Forms.TabPage();
+            this.groupBoxLocal = new System.Windows.Forms.GroupBox();
+            this.buttonLocal = new System.Windows.Forms.Button();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.checkBoxCommandCSV = new System.Windows.Forms.CheckBox();
+            this.label73 = new System.Windows.Forms.Label();
+            this.buttonCommamdChangePath = new System.Windows.Forms.Button();
+            this.label74 = new System.Windows.Forms.Label();
+            this.textBoxCommandPath = new System.Windows.Forms.TextBox();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.radioButtonCommandInterval2 = new System.Windows.Forms.RadioButton();
+            this.radioButtonCommandInterval1 = new System.Windows.Forms.RadioButton();
+            this.numericUpDownCommandTime = new System.Windows.Forms.NumericUpDown();
+            this.label54 = new System.Windows.Forms.Label();
+            this.buttonCommandCopy = new System.Windows.Forms.Button();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.buttonCommandStop = new System.Windows.Forms.Button();
+            this.label55 = new System.Windows.Forms.Label();
+            this.numericUpDownCommandNum = new System.Windows.Forms.NumericUpDown();
+            this.buttonCommandStart = new System.Windows.Forms.Button();
+            //'-----------------------------------------------------------------------------
+            //'オプション設定
+            //'-----------------------------------------------------------------------------
+            this.tabControlSetting = new System.Windows.Forms.TabControl();
+            //リアルチャージ
+            this.tabPageReal = new System.Windows.Forms.TabPage();
+            this.groupBoxTest = new System.Windows.Forms.GroupBox();
+            this.buttonMonEnd = new System.Windows.Forms.Button();
+            this.buttonTestSelect = new System.Windows.Forms.Button();
+            this.buttonTestCh = new System.Windows.Forms.Button();
+            this.comboBoxTestCh = new System.Windows.Forms.ComboBox();
+            this.labelTestCh = new System.Windows.Forms.Label();
+            this.comboBoxTestSelect = new System.Windows.Forms.ComboBox();
+            this.labelTestSelect = new System.Windows.Forms.Label();
+            this.comboBoxTestInput = new System.Windows.Forms.ComboBox();
+            this.labelTestInput = new System.Windows.Forms.Label();
+            this.groupBoxMoni = new System.Windows.Forms.GroupBox();
+            this.labelMonTrigL = new System.Windows.Forms.Label();
+            this.labelMonTrigH = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.labelMonProtectL = new System.Windows.Forms.Label();
+            this.labelMonProtectH = new System.Windows.Forms.Label();
+            this.labelMonProtect = new System.Windows.Forms.Label();
+            this.buttonMonRedisp = new System.Windows.Forms.Button();
+            this.labelMonPDL = new System.Windows.Forms.Label();
+            this.labelMonPDH = new System.Windows.Forms.Label();
+            this.labelMonPD = new System.Windows.Forms.Label();
+            this.labelMonLH2LL = new System.Windows.Forms.Label();
+            this.labelMonLH2HH = new System.Windows.Forms.Label();
+            this.labelMonLH2L = new System.Windows.Forms.Label();
+            this.labelMonLH2H = new System.Windows.Forms.Label();
+            this.labelMonLH2 = new System.Windows.Forms.Label();
+            this.labelMonLH1LL = new System.Windows.Forms.Label();
+            this.labelMonLH1HH = new System.Windows.Forms.Label();
+            this.labelMonLH1L = new System.Windows.Forms.Label();
+            this.labelMonLH1H = new System.Windows.Forms.Label();
+            this.labelMonLH1 = new System.Windows.Forms.Label();
+            this.labelMonLcrL = new System.Windows.Forms.Label();
+            this.labelMonLcrH = new System.Windows.Forms.Label();
+            this.labelMonResL = new System.Windows.Forms.Label();
+            this.labelMonResH = new System.Windows.Forms.Label();
+            this.labelMonImpL = new System.Windows.Forms.Label();
+            this.labelMonImpH = new System.Windows.Forms.Label();
+            this.labelMonHipL = new System.Windows.Forms.Label();
+            this.labelMonHipH = new System.Windows.Forms.Label();
+            this.labelMonLCR = new System.Windows.Forms.Label();
+            this.labelMonResistance = new System.Windows.Forms.Label();
+            this.labelMonImpulse = new System.Windows.Forms.Label();
+            this.labelMonHipot = new System.Windows.Forms.Label();
+            this.labelMon24LL = new System.Windows.Forms.Label();
+            this.labelMon24HH = new System.Windows.Forms.Label();
+            this.labelMon24L = new System.Windows.Forms.Label();
+            this.labelMon24H = new System.Windows.Forms.Label();
+            this.labelMon24 = new System.Windows.Forms.Label();
+            this.labelMon23LL = new System.Windows.Forms.Label();
+            this.labelMon23HH = new System.Windows.Forms.Label();
+            this.labelMon23L = new System.Windows.Forms.Label();
+            this.labelMon23H = new System.Windows.Forms.Label();
+            this.labelMon23 = new System.Windows.Forms.Label();
+            this.labelMon22LL = new System.Windows.Forms.Label();
+            this.labelMon22HH = new System.Windows.Forms.Label();
+            this.labelMon22L = new System.Windows.Forms.Label();
+            this.labelMon22H = new System.Windows.Forms.Label();
+            this.labelMon22 = new System.Windows.Forms.Label();
+            this.labelMon21LL = new System.Windows.Forms.Label();
+            this.labelMon21HH = new System.Windows.Forms.Label();
+            this.labelMon21L = new System.Windows.Forms.Label();
+            this.labelMon21H = new System.Windows.Forms.Label();
+            this.labelMon21 = new System.Windows.Forms.Label();
+            this.labelMon20LL = new System.Windows.Forms.Label();
+            this.labelMon20HH = new System.Windows.Forms.Label();
+            this.labelMon20L = new System.Windows.Forms.Label();
+            this.labelMon20H = new System.Windows.Forms.Label();
+            this.labelMon20 = new System.Windows.Forms.Label();
+            this.labelMon19LL = new System.Windows.Forms.Label();
+            this.labelMon19HH = new System.Windows.Forms.Label();
+            this.labelMon19L = new System.Windows.Forms.Label();
+            this.labelMon19H = new System.Windows.Forms.Label();
+            this.labelMon19 = new System.Windows.Forms.Label();
+            this.labelMon18LL = new System.Windows.Forms.Label();
+            this.labelMon18HH = new System.Windows.Forms.Label();
+            this.labelMon18L = new System.Windows.Forms.Label();
+            this.labelMon18H = new System.Windows.Forms.Label();
+            this.labelMon18 = new System.Windows.Forms.Label();
+            this.labelMon17LL = new System.Windows.Forms.Label();
+            this.labelMon17HH = new System.Windows.Forms.Label();
+            this.labelMon17L = new System.Windows.Forms.Label();
+            this.labelMon17H = new System.Windows.Forms.Label();
+            this.labelMon17 = new System.Windows.Forms.Label();
+            this.labelMon16LL = new System.Windows.Forms.Label();
+            this.labelMon16HH = new System.Windows.Forms.Label();
+            this.labelMon16L = new System.Windows.Forms.Label();
+            this.labelMon16H = new System.Windows.Forms.Label();
+            this.labelMon16 = new System.Windows.Forms.Label();
+            this.labelMon15LL = new System.Windows.Forms.Label();
+            this.labelMon15HH = new System.Windows.Forms.Label();
+            this.labelMon15L = new System.Windows.Forms.Label();
+            this.labelMon15H = new System.Windows.Forms.Label();
+            this.labelMon15 = new System.Windows.Forms.Label();
+            this.labelMon14LL = new System.Windows.Forms.Label();
+            this.labelMon14HH = new System.Windows.Forms.Label();
+            this.labelMon14L = new System.Windows.Forms.Label();
+            this.labelMon14H = new System.Windows.Forms.Label();
+            this.labelMon14 = new System.Windows.Forms.Label();
+            this.labelMon13LL = new System.Windows.Forms.Label();
+            this.labelMon13HH = new System.Windows.Forms.Label();
+            this.labelMon13L = new System.Windows.Forms.Label();
+            this.labelMon13H = new System.Windows.Forms.Label();
+            this.labelMon13 = new System.Windows.Forms.Label();
+            this.labelMon12LL = new System.Windows.Forms.Label();
+            this.labelMon12HH = new System.Windows.Forms.Label();
+            this.labelMon12L = new System.Windows.Forms.Label();
+            this.labelMon12H = new System.Windows.Forms.Label();
+            this.labelMon12 = new System.Windows.Forms.Label();
+            this.labelMon11LL = new System.Windows.Forms.Label();
+            this.labelMon11HH = new System.Windows.Forms.Label();
+            this.labelMon11L = new System.Windows.Forms.Label();
+            this.labelMon11H = new System.Windows.Forms.Label();
+            this.labelMon11 = new System.Windows.Forms.Label();
+            this.labelMon10LL = new System.Windows.Forms.Label();
+            this.labelMon10HH = new System.Windows.Forms.Label();
+            this.labelMon10L = new System.Windows.Forms.Label();
+            this.labelMon10H = new System.Windows.Forms.Label();
+            this.labelMon10 = new System.Windows.Forms.Label();
+            this.labelMon9LL = new System.Windows.Forms.Label();
+            this.labelMon9HH = new System.Windows.Forms.Label();
+            this.labelMon9L = new System.Windows.Forms.Label();
+            this.labelMon9H = new System.Windows.Forms.Label();
+            this.labelMon9 = new System.Windows.Forms.Label();
+            this.labelMon8LL = new System.Windows.Forms.Label();
+            this.labelMon8HH = new System.Windows.Forms.Label();
+            this.labelMon8L = new System.Windows.Forms.Label();
+            this.labelMon8H = new System.Windows.Forms.Label();
+            this.labelMon8 = new System.Windows.Forms.Label();
+            this.labelMon7LL = new System.Windows.Forms.Label();
+            this.labelMon7HH = new System.Windows.Forms.Label();
+            this.labelMon7L = new System.Windows.Forms.Label();
+            this.labelMon7H = new System.Windows.Forms.Label();
+            this.labelMon7 = new System.Windows.Forms.Label();
+            this.labelMon6LL = new System.Windows.Forms.Label();
+            this.labelMon6HH = new System.Windows.Forms.Label();
+            this.labelMon6L = new System.Windows.Forms.Label();
+            this.labelMon6H = new System.Windows.Forms.Label();
+            this.labelMon6 = new System.Windows.Forms.Label();
+            this.labelMon5LL = new System.Windows.Forms.Label();
+            this.labelMon5HH = new System.Windows.Forms.Label();
+            this.labelMon5L = new System.Windows.Forms.Label();
+            this.labelMon5H = new System.Windows.Forms.Label();
+            this.labelMon5 = new System.Windows.Forms.Label();
+            this.labelMon4LL = new System.Windows.Forms.Label();
+            this.labelMon4HH = new System.Windows.Forms.Label();
+            this.labelMon4L = new System.Windows.Forms.Label();
+            this.labelMon4H = new System.Windows.Forms.Label();
+            this.labelMon4 = new System.Windows.Forms.Label();
+            this.labelMon3LL = new System.Windows.Forms.Label();
+            this.labelMon3HH = new System.Windows.Forms.Label();
+            this.labelMon3L = new System.Windows.Forms.Label();
+            this.labelMon3H = new System.Windows.Forms.Label();
+            this.labelMon3 = new System.Windows.Forms.Label();
+            this.labelMon2LL = new System.Windows.Forms.Label();
+            this.labelMon2HH = new System.Windows.Forms.Label();
+            this.labelMon2L = new System.Windows.Forms.Label();
+            this.labelMon2H = new System.Windows.Forms.Label();
+            this.labelMon2 = new System.Windows.Forms.Label();
+            this.labelMon1LL = new System.Windows.Forms.Label();
+            this.labelMon1HH = new System.Windows.Forms.Label();
+            this.labelMon1L = new System.Windows.Forms.Label();
+            this.labelMon1H = new System.Windows.Forms.Label();
+            this.labelMon1 = new System.Windows.Forms.Label();
+            //設定
+            this.tabPageDelay = new System.Windows.Forms.TabPage();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.textBoxSpeedDischarge = new System.Windows.Forms.TextBox();
+            this.textBoxProtectDischarge = new System.Windows.Forms.TextBox();
+            this.textBoxChannelDelay = new System.Windows.Forms.TextBox();
+            this.textBoxPulseWidth = new System.Windows.Forms.TextBox();
+            this.buttonResetDelay = new System.Windows.Forms.Button();
+            this.buttonSendDelay = new System.Windows.Forms.Button();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.buttonRedispDelay = new System.Windows.Forms.Button();
+            this.labelSpeedDischarge = new System.Windows.Forms.Label();
+            this.labelProtectDischarge = new System.Windows.Forms.Label();
+            this.labelChannelDelay = new System.Windows.Forms.Label();
+            this.labelPulseWidth = new System.Windows.Forms.Label();
+            //外部入出力
+            this.tabPageExtIo = new System.Windows.Forms.TabPage();
+            this.groupBoxIntrSimulate = new System.Windows.Forms.GroupBox();
+            this.labelEndInterlock = new System.Windows.Forms.Label();
+            this.labelEndSpeed = new System.Windows.Forms.Label();
+            this.labelSwitched = new System.Windows.Forms.Label();
+            this.labelEndProtect = new System.Windows.Forms.Label();
+            this.groupBoxExtBit = new System.Windows.Forms.GroupBox();
+            this.labelExtNpn = new System.Windows.Forms.Label();
+            this.labelExtBitInterlock = new System.Windows.Forms.Label();
+            this.labelExtBitCtrl = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.buttonExtUpdate = new System.Windows.Forms.Button();
+            this.labelExtBitIn = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.labelExtBitOutHiLow = new System.Windows.Forms.Label();
+            this.labelExtBitOutOnOff = new System.Windows.Forms.Label();
+            //'カウント
+            this.tabPageCount = new System.Windows.Forms.TabPage();
+            this.labelTitleTrig = new System.Windows.Forms.Label();
+            this.labelCountTrig = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.labelCountIsolate4 = new System.Windows.Forms.Label();
+            this.labelCountIsolate3 = new System.Windows.Forms.Label();
+            this.labelCountSelectIsolate = new System.Windows.Forms.Label();
+            this.labelCountTitIeIsolate = new System.Windows.Forms.Label();
+            this.labelCountIsolate2 = new System.Windows.Forms.Label();
+            this.labelCountIsolate1 = new System.Windows.Forms.Label();
+            this.buttonCountReset = new System.Windows.Forms.Button();
+            this.comboBoxCountOutSelect = new System.Windows.Forms.ComboBox();
+            this.comboBoxCountInSelect = new System.Windows.Forms.ComboBox();
+            this.labelCountTitlePd = new System.Windows.Forms.Label();
+            this.labelCountPd = new System.Windows.Forms.Label();
+            this.labelCountTitleL = new System.Windows.Forms.Label();
+            this.labelCountTitleH = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.labelCountL3 = new System.Windows.Forms.Label();
+            this.labelCountL2 = new System.Windows.Forms.Label();
+            this.labelCountH2 = new System.Windows.Forms.Label();
+            this.buttonCountRedisp = new System.Windows.Forms.Button();
+            this.labelCountL1 = new System.Windows.Forms.Label();
+            this.labelCountH1 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.labelCountCh24 = new System.Windows.Forms.Label();
+            this.labelCountCh23 = new System.Windows.Forms.Label();
+            this.labelCountCh22 = new System.Windows.Forms.Label();
+            this.labelCountCh21 = new System.Windows.Forms.Label();
+            this.labelCountCh20 = new System.Windows.Forms.Label();
+            this.labelCountCh19 = new System.Windows.Forms.Label();
+            this.labelCountCh18 = new System.Windows.Forms.Label();
+            this.labelCountCh17 = new System.Windows.Forms.Label();
+            this.labelCountCh16 = new System.Windows.Forms.Label();
+            this.labelCountCh15 = new System.Windows.Forms.Label();
+            this.labelCountCh14 = new System.Windows.Forms.Label();
+            this.labelCountCh13 = new System.Windows.Forms.Label();
+            this.labelCountCh12 = new System.Windows.Forms.Label();
+            this.labelCountCh11 = new System.Windows.Forms.Label();
+            this.labelCountCh10 = new System.Windows.Forms.Label();
+            this.labelCountCh9 = new System.Windows.Forms.Label();
+            this.labelCountCh8 = new System.Windows.Forms.Label();
+            this.labelCountCh7 = new System.Windows.Forms.Label();
+            this.labelCountCh6 = new System.Windows.Forms.Label();
+            this.labelCountCh5 = new System.Windows.Forms.Label();
+            this.labelCountCh4 = new System.Windows.Forms.Label();
+            this.labelCountCh3 = new System.Windows.Forms.Label();
+            this.labelCountCh2 = new System.Windows.Forms.Label();
+            this.labelCountCh1 = new System.Windows.Forms.Label();
+            //オプション
+            this.groupBoxOption = new System.Windows.Forms.GroupBox();
+            this.labelChNum = new System.Windows.Forms.Label();
+            this.labelST9200 = new System.Windows.Forms.Label();
+            this.labelST9201 = new System.Windows.Forms.Label();
+            this.buttonOptionWrite = new System.Windows.Forms.Button();
+            this.comboBoxChNum = new System.Windows.Forms.ComboBox();
+            this.checkBoxST9201 = new System.Windows.Forms.CheckBox();
+            this.checkBoxST9200 = new System.Windows.Forms.CheckBox();
+            this.checkBoxST9201_50 = new System.Windows.Forms.CheckBox();
+            this.labelST9201_50 = new System.Windows.Forms.Label();
+
+            this.Relay.SuspendLayout();
+            this.groupBoxSetRelay.SuspendLayout();
+            this.groupBoxRelayStatus.SuspendLayout();
+
+            this.tabPageFactory.SuspendLayout();
+            this.groupBoxSerialNo.SuspendLayout();
+            this.groupBoxMacAddress.SuspendLayout();
+
+            this.tabPageDebug2.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+
+            this.tabPageFPGA_VUP.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+
+            this.tabPageCommand.SuspendLayout();
+            this.groupBoxLocal.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCommandTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownCommandNum)).BeginInit();
+
+            this.tabControlSetting.SuspendLayout();
+            this.tabPageReal.SuspendLayout();
+            this.groupBoxTest.SuspendLayout();
+            this.groupBoxMoni.SuspendLayout();
+
+            this.tabPageDelay.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+
+            this.tabPageExtIo.SuspendLayout();
+            this.groupBoxIntrSimulate.SuspendLayout();
+            this.groupBoxExtBit.SuspendLayout();
+
+            this.tabPageCount.SuspendLayout();
+
+            this.groupBoxOption.SuspendLayout();
+            this.SuspendLayout();
+
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+
+            //'-----------------------------------------------------------------------------
+            //'リレー
+            //'-----------------------------------------------------------------------------
+            this.Relay.Controls.Add(this.groupBoxSetRelay);
+            this.Relay.Controls.Add(this.groupBoxRelayStatus);
+            this.Relay.Location = new System.Drawing.Point(4, 22);
+            this.Relay.Name = "Relay";
+            this.Relay.Padding = new System.Windows.Forms.Padding(3);
+            this.Relay.Size = new System.Drawing.Size(492, 322);
+            this.Relay.TabIndex = 12;
+            this.Relay.Text = "リレー";
+            this.Relay.UseVisualStyleBackColor = true;
+            //リレー設定
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxErr);
+            this.groupBoxSetRelay.Controls.Add(this.buttonDischarge);
+            this.groupBoxSetRelay.Controls.Add(this.label14);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh24);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh20);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh16);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh12);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh8);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh4);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh23);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh19);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh15);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh11);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh7);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh3);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh22);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh18);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh14);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh10);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh6);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh2);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh21);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh17);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh13);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh9);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh5);
+            this.groupBoxSetRelay.Controls.Add(this.checkBoxCh1);
+            this.groupBoxSetRelay.Controls.Add(this.label12);
+            this.groupBoxSetRelay.Controls.Add(this.labelLedSet);
+            this.groupBoxSetRelay.Controls.Add(this.radioButtonSetLedRemote);
+            this.groupBoxSetRelay.Controls.Add(this.buttonSettingReset);
+            this.groupBoxSetRelay.Controls.Add(this.buttonClose);
+            this.groupBoxSetRelay.Controls.Add(this.buttonOpen);
+            this.groupBoxSetRelay.Controls.Add(this.label1Ch21);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh24);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh23);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh22);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh21);
+            this.groupBoxSetRelay.Controls.Add(this.labelCh17);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh20);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh19);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh18);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh17);
+            this.groupBoxSetRelay.Controls.Add(this.labelCh13);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh16);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh15);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh14);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh13);
+            this.groupBoxSetRelay.Controls.Add(this.labelCh9);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh12);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh11);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh10);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh9);
+            this.groupBoxSetRelay.Controls.Add(this.labelCh5);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh8);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh7);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh6);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh5);
+            this.groupBoxSetRelay.Controls.Add(this.labelCh1);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh4);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh3);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh2);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxCh1);
+            this.groupBoxSetRelay.Controls.Add(this.label1);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxPd);
+            this.groupBoxSetRelay.Controls.Add(this.labelSetPd);
+            this.groupBoxSetRelay.Controls.Add(this.comboBoxInput);
+            this.groupBoxSetRelay.Controls.Add(this.labelSetInput);
+            this.groupBoxSetRelay.Location = new System.Drawing.Point(9, 10);
+            this.groupBoxSetRelay.Name = "groupBoxSetRelay";
+            this.groupBoxSetRelay.Size = new System.Drawing.Size(283, 303);
+            this.groupBoxSetRelay.TabIndex = 43;
+            this.groupBoxSetRelay.TabStop = false;
+            this.groupBoxSetRelay.Text = "リレー設定";
+            //
+            // comboBoxErr
+            //
+            this.comboBoxErr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxErr.FormattingEnabled = true;
+            this.comboBoxErr.Items.AddRange(new object[] { "消灯", "点灯", "点滅1", "点滅2" });
+            this.comboBoxErr.Location = new System.Drawing.Point(45, 261);
+            this.comboBoxErr.Name = "comboBoxErr";
+            this.comboBoxErr.Size = new System.Drawing.Size(55, 20);
+            this.comboBoxErr.TabIndex = 126;
+            this.comboBoxErr.SelectedIndexChanged += new EventHandler(comboBoxErr_SelectedIndexChanged);
+            //
+            // buttonDischarge
+            //
+            this.buttonDischarge.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.buttonDischarge.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonDischarge.Location = new System.Drawing.Point(177, 274);
+            this.buttonDischarge.Name = "buttonDischarge";
+            this.buttonDischarge.Size = new System.Drawing.Size(65, 23);
+            this.buttonDischarge.TabIndex = 125;
+            this.buttonDischarge.Text = "加速放電";
+            this.buttonDischarge.UseVisualStyleBackColor = true;
+            this.buttonDischarge.Click += new EventHandler(buttonDischarge_Click);
+            //
+            // label14
+            //
+            this.label14.AutoSize = true;
+            this.label14.Font = new System.Drawing.Font("MS UI Gothic", 9.0F);
+            this.label14.Location = new System.Drawing.Point(199, 77);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(74, 12);
+            this.label14.TabIndex = 124;
+            this.label14.Text = "加速放電に☑";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // checkBoxCh24
+            //
+            this.checkBoxCh24.AutoSize = true;
+            this.checkBoxCh24.Location = new System.Drawing.Point(263, 221);
+            this.checkBoxCh24.Name = "checkBoxCh24";
+            this.checkBoxCh24.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh24.TabIndex = 123;
+            this.checkBoxCh24.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh20
+            //
+            this.checkBoxCh20.AutoSize = true;
+            this.checkBoxCh20.Location = new System.Drawing.Point(263, 197);
+            this.checkBoxCh20.Name = "checkBoxCh20";
+            this.checkBoxCh20.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh20.TabIndex = 122;
+            this.checkBoxCh20.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh16
+            //
+            this.checkBoxCh16.AutoSize = true;
+            this.checkBoxCh16.Location = new System.Drawing.Point(263, 174);
+            this.checkBoxCh16.Name = "checkBoxCh16";
+            this.checkBoxCh16.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh16.TabIndex = 121;
+            this.checkBoxCh16.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh12
+            //
+            this.checkBoxCh12.AutoSize = true;
+            this.checkBoxCh12.Location = new System.Drawing.Point(263, 149);
+            this.checkBoxCh12.Name = "checkBoxCh12";
+            this.checkBoxCh12.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh12.TabIndex = 120;
+            this.checkBoxCh12.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh8
+            //
+            this.checkBoxCh8.AutoSize = true;
+            this.checkBoxCh8.Location = new System.Drawing.Point(263, 127);
+            this.checkBoxCh8.Name = "checkBoxCh8";
+            this.checkBoxCh8.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh8.TabIndex = 119;
+            this.checkBoxCh8.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh4
+            //
+            this.checkBoxCh4.AutoSize = true;
+            this.checkBoxCh4.Location = new System.Drawing.Point(263, 103);
+            this.checkBoxCh4.Name = "checkBoxCh4";
+            this.checkBoxCh4.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh4.TabIndex = 118;
+            this.checkBoxCh4.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh23
+            //
+            this.checkBoxCh23.AutoSize = true;
+            this.checkBoxCh23.Location = new System.Drawing.Point(206, 220);
+            this.checkBoxCh23.Name = "checkBoxCh23";
+            this.checkBoxCh23.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh23.TabIndex = 117;
+            this.checkBoxCh23.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh19
+            //
+            this.checkBoxCh19.AutoSize = true;
+            this.checkBoxCh19.Location = new System.Drawing.Point(206, 196);
+            this.checkBoxCh19.Name = "checkBoxCh19";
+            this.checkBoxCh19.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh19.TabIndex = 116;
+            this.checkBoxCh19.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh15
+            //
+            this.checkBoxCh15.AutoSize = true;
+            this.checkBoxCh15.Location = new System.Drawing.Point(206, 173);
+            this.checkBoxCh15.Name = "checkBoxCh15";
+            this.checkBoxCh15.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh15.TabIndex = 115;
+            this.checkBoxCh15.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh11
+            //
+            this.checkBoxCh11.AutoSize = true;
+            this.checkBoxCh11.Location = new System.Drawing.Point(206, 148);
+            this.checkBoxCh11.Name = "checkBoxCh11";
+            this.checkBoxCh11.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh11.TabIndex = 114;
+            this.checkBoxCh11.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh7
+            //
+            this.checkBoxCh7.AutoSize = true;
+            this.checkBoxCh7.Location = new System.Drawing.Point(206, 126);
+            this.checkBoxCh7.Name = "checkBoxCh7";
+            this.checkBoxCh7.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh7.TabIndex = 113;
+            this.checkBoxCh7.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh3
+            //
+            this.checkBoxCh3.AutoSize = true;
+            this.checkBoxCh3.Location = new System.Drawing.Point(206, 102);
+            this.checkBoxCh3.Name = "checkBoxCh3";
+            this.checkBoxCh3.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh3.TabIndex = 112;
+            this.checkBoxCh3.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh22
+            //
+            this.checkBoxCh22.AutoSize = true;
+            this.checkBoxCh22.Location = new System.Drawing.Point(149, 221);
+            this.checkBoxCh22.Name = "checkBoxCh22";
+            this.checkBoxCh22.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh22.TabIndex = 111;
+            this.checkBoxCh22.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh18
+            //
+            this.checkBoxCh18.AutoSize = true;
+            this.checkBoxCh18.Location = new System.Drawing.Point(149, 197);
+            this.checkBoxCh18.Name = "checkBoxCh18";
+            this.checkBoxCh18.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh18.TabIndex = 110;
+            this.checkBoxCh18.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh14
+            //
+            this.checkBoxCh14.AutoSize = true;
+            this.checkBoxCh14.Location = new System.Drawing.Point(149, 174);
+            this.checkBoxCh14.Name = "checkBoxCh14";
+            this.checkBoxCh14.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh14.TabIndex = 109;
+            this.checkBoxCh14.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh10
+            //
+            this.checkBoxCh10.AutoSize = true;
+            this.checkBoxCh10.Location = new System.Drawing.Point(149, 149);
+            this.checkBoxCh10.Name = "checkBoxCh10";
+            this.checkBoxCh10.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh10.TabIndex = 108;
+            this.checkBoxCh10.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh6
+            //
+            this.checkBoxCh6.AutoSize = true;
+            this.checkBoxCh6.Location = new System.Drawing.Point(149, 127);
+            this.checkBoxCh6.Name = "checkBoxCh6";
+            this.checkBoxCh6.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh6.TabIndex = 107;
+            this.checkBoxCh6.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh2
+            //
+            this.checkBoxCh2.AutoSize = true;
+            this.checkBoxCh2.Location = new System.Drawing.Point(149, 103);
+            this.checkBoxCh2.Name = "checkBoxCh2";
+            this.checkBoxCh2.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh2.TabIndex = 106;
+            this.checkBoxCh2.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh21
+            //
+            this.checkBoxCh21.AutoSize = true;
+            this.checkBoxCh21.Location = new System.Drawing.Point(92, 220);
+            this.checkBoxCh21.Name = "checkBoxCh21";
+            this.checkBoxCh21.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh21.TabIndex = 105;
+            this.checkBoxCh21.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh17
+            //
+            this.checkBoxCh17.AutoSize = true;
+            this.checkBoxCh17.Location = new System.Drawing.Point(92, 196);
+            this.checkBoxCh17.Name = "checkBoxCh17";
+            this.checkBoxCh17.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh17.TabIndex = 104;
+            this.checkBoxCh17.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh13
+            //
+            this.checkBoxCh13.AutoSize = true;
+            this.checkBoxCh13.Location = new System.Drawing.Point(92, 173);
+            this.checkBoxCh13.Name = "checkBoxCh13";
+            this.checkBoxCh13.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh13.TabIndex = 103;
+            this.checkBoxCh13.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh9
+            //
+            this.checkBoxCh9.AutoSize = true;
+            this.checkBoxCh9.Location = new System.Drawing.Point(92, 148);
+            this.checkBoxCh9.Name = "checkBoxCh9";
+            this.checkBoxCh9.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh9.TabIndex = 102;
+            this.checkBoxCh9.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh5
+            //
+            this.checkBoxCh5.AutoSize = true;
+            this.checkBoxCh5.Location = new System.Drawing.Point(92, 126);
+            this.checkBoxCh5.Name = "checkBoxCh5";
+            this.checkBoxCh5.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh5.TabIndex = 101;
+            this.checkBoxCh5.UseVisualStyleBackColor = true;
+            //
+            // checkBoxCh1
+            //
+            this.checkBoxCh1.AutoSize = true;
+            this.checkBoxCh1.Location = new System.Drawing.Point(92, 102);
+            this.checkBoxCh1.Name = "checkBoxCh1";
+            this.checkBoxCh1.Size = new System.Drawing.Size(15, 14);
+            this.checkBoxCh1.TabIndex = 100;
+            this.checkBoxCh1.UseVisualStyleBackColor = true;
+            //
+            // label12
+            //
+            this.label12.AutoSize = true;
+            this.label12.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label12.Location = new System.Drawing.Point(8, 265);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(29, 12);
+            this.label12.TabIndex = 99;
+            this.label12.Text = "LED";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // labelLedSet
+            //
+            this.labelLedSet.AutoSize = true;
+            this.labelLedSet.Font = new System.Drawing.Font("MS UI Gothic", 8.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelLedSet.Location = new System.Drawing.Point(54, 250);
+            this.labelLedSet.Name = "labelLedSet";
+            this.labelLedSet.Size = new System.Drawing.Size(79, 11);
+            this.labelLedSet.TabIndex = 98;
+            this.labelLedSet.Text = "ERR           RMT";
+            this.labelLedSet.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // radioButtonSetLedRemote
+            //
+            this.radioButtonSetLedRemote.AutoCheck = false;
+            this.radioButtonSetLedRemote.AutoSize = true;
+            this.radioButtonSetLedRemote.Checked = true;
+            this.radioButtonSetLedRemote.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.radioButtonSetLedRemote.ForeColor = System.Drawing.Color.FromArgb(0, 192, 0);
+            this.radioButtonSetLedRemote.Location = new System.Drawing.Point(113, 265);
+            this.radioButtonSetLedRemote.Name = "radioButtonSetLedRemote";
+            this.radioButtonSetLedRemote.Size = new System.Drawing.Size(13, 12);
+            this.radioButtonSetLedRemote.TabIndex = 97;
+            this.radioButtonSetLedRemote.UseVisualStyleBackColor = true;
+            this.radioButtonSetLedRemote.Click += new System.EventHandler(this.radioButtonSetLedRemote_Clicked);
+            //
+            // buttonSettingReset
+            //
+            this.buttonSettingReset.AutoSize = true;
+            this.buttonSettingReset.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.buttonSettingReset.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonSettingReset.Location = new System.Drawing.Point(199, 14);
+            this.buttonSettingReset.Name = "buttonSettingReset";
+            this.buttonSettingReset.Size = new System.Drawing.Size(77, 23);
+            this.buttonSettingReset.TabIndex = 95;
+            this.buttonSettingReset.Text = "設定リセット";
+            this.buttonSettingReset.UseVisualStyleBackColor = true;
+            this.buttonSettingReset.Click += new System.EventHandler(this.buttonSettingReset_Click);
+            //
+            // buttonClose
+            //
+            this.buttonClose.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.buttonClose.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonClose.Location = new System.Drawing.Point(147, 250);
+            this.buttonClose.Name = "buttonClose";
+            this.buttonClose.Size = new System.Drawing.Size(55, 23);
+            this.buttonClose.TabIndex = 94;
+            this.buttonClose.Text = "CLOSE";
+            this.buttonClose.UseVisualStyleBackColor = true;
+            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
+            //
+            // buttonOpen
+            //
+            this.buttonOpen.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.buttonOpen.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.buttonOpen.Location = new System.Drawing.Point(219, 250);
+            this.buttonOpen.Name = "buttonOpen";
+            this.buttonOpen.Size = new System.Drawing.Size(55, 23);
+            this.buttonOpen.TabIndex = 93;
+            this.buttonOpen.Text = "OPEN";
+            this.buttonOpen.UseVisualStyleBackColor = true;
+            this.buttonOpen.Click += new System.EventHandler(this.buttonOpen_Click);
+            //
+            // label1Ch21
+            //
+            this.label1Ch21.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.label1Ch21.Location = new System.Drawing.Point(10, 221);
+            this.label1Ch21.Name = "label1Ch21";
+            this.label1Ch21.Size = new System.Drawing.Size(36, 12);
+            this.label1Ch21.TabIndex = 92;
+            this.label1Ch21.Text = "21-24";
+            this.label1Ch21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // comboBoxCh24
+            //
+            this.comboBoxCh24.DisplayMember = "0";
+            this.comboBoxCh24.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh24.FormattingEnabled = true;
+            this.comboBoxCh24.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh24.Location = new System.Drawing.Point(227, 217);
+            this.comboBoxCh24.Name = "comboBoxCh24";
+            this.comboBoxCh24.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh24.TabIndex = 91;
+            //
+            // comboBoxCh23
+            //
+            this.comboBoxCh23.DisplayMember = "0";
+            this.comboBoxCh23.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh23.FormattingEnabled = true;
+            this.comboBoxCh23.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh23.Location = new System.Drawing.Point(170, 217);
+            this.comboBoxCh23.Name = "comboBoxCh23";
+            this.comboBoxCh23.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh23.TabIndex = 90;
+            //
+            // comboBoxCh22
+            //
+            this.comboBoxCh22.DisplayMember = "0";
+            this.comboBoxCh22.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh22.FormattingEnabled = true;
+            this.comboBoxCh22.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh22.Location = new System.Drawing.Point(113, 217);
+            this.comboBoxCh22.Name = "comboBoxCh22";
+            this.comboBoxCh22.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh22.TabIndex = 89;
+            //
+            // comboBoxCh21
+            //
+            this.comboBoxCh21.DisplayMember = "0";
+            this.comboBoxCh21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh21.FormattingEnabled = true;
+            this.comboBoxCh21.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh21.Location = new System.Drawing.Point(56, 217);
+            this.comboBoxCh21.Name = "comboBoxCh21";
+            this.comboBoxCh21.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh21.TabIndex = 88;
+            //
+            // labelCh17
+            //
+            this.labelCh17.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh17.Location = new System.Drawing.Point(10, 197);
+            this.labelCh17.Name = "labelCh17";
+            this.labelCh17.Size = new System.Drawing.Size(36, 12);
+            this.labelCh17.TabIndex = 87;
+            this.labelCh17.Text = "17-20";
+            this.labelCh17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // comboBoxCh20
+            //
+            this.comboBoxCh20.DisplayMember = "0";
+            this.comboBoxCh20.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh20.FormattingEnabled = true;
+            this.comboBoxCh20.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh20.Location = new System.Drawing.Point(227, 193);
+            this.comboBoxCh20.Name = "comboBoxCh20";
+            this.comboBoxCh20.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh20.TabIndex = 86;
+            //
+            // comboBoxCh19
+            //
+            this.comboBoxCh19.DisplayMember = "0";
+            this.comboBoxCh19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh19.FormattingEnabled = true;
+            this.comboBoxCh19.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh19.Location = new System.Drawing.Point(170, 193);
+            this.comboBoxCh19.Name = "comboBoxCh19";
+            this.comboBoxCh19.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh19.TabIndex = 85;
+            //
+            // comboBoxCh18
+            //
+            this.comboBoxCh18.DisplayMember = "0";
+            this.comboBoxCh18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh18.FormattingEnabled = true;
+            this.comboBoxCh18.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh18.Location = new System.Drawing.Point(113, 193);
+            this.comboBoxCh18.Name = "comboBoxCh18";
+            this.comboBoxCh18.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh18.TabIndex = 84;
+            //
+            // comboBoxCh17
+            //
+            this.comboBoxCh17.DisplayMember = "0";
+            this.comboBoxCh17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh17.FormattingEnabled = true;
+            this.comboBoxCh17.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh17.Location = new System.Drawing.Point(56, 193);
+            this.comboBoxCh17.Name = "comboBoxCh17";
+            this.comboBoxCh17.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh17.TabIndex = 83;
+            //
+            // labelCh13
+            //
+            this.labelCh13.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh13.Location = new System.Drawing.Point(10, 173);
+            this.labelCh13.Name = "labelCh13";
+            this.labelCh13.Size = new System.Drawing.Size(36, 12);
+            this.labelCh13.TabIndex = 82;
+            this.labelCh13.Text = "13-16";
+            this.labelCh13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // comboBoxCh16
+            //
+            this.comboBoxCh16.DisplayMember = "0";
+            this.comboBoxCh16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh16.FormattingEnabled = true;
+            this.comboBoxCh16.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh16.Location = new System.Drawing.Point(227, 169);
+            this.comboBoxCh16.Name = "comboBoxCh16";
+            this.comboBoxCh16.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh16.TabIndex = 81;
+            //
+            // comboBoxCh15
+            //
+            this.comboBoxCh15.DisplayMember = "0";
+            this.comboBoxCh15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh15.FormattingEnabled = true;
+            this.comboBoxCh15.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh15.Location = new System.Drawing.Point(170, 169);
+            this.comboBoxCh15.Name = "comboBoxCh15";
+            this.comboBoxCh15.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh15.TabIndex = 80;
+            //
+            // comboBoxCh14
+            //
+            this.comboBoxCh14.DisplayMember = "0";
+            this.comboBoxCh14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh14.FormattingEnabled = true;
+            this.comboBoxCh14.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh14.Location = new System.Drawing.Point(113, 169);
+            this.comboBoxCh14.Name = "comboBoxCh14";
+            this.comboBoxCh14.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh14.TabIndex = 79;
+            //
+            // comboBoxCh13
+            //
+            this.comboBoxCh13.DisplayMember = "0";
+            this.comboBoxCh13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh13.FormattingEnabled = true;
+            this.comboBoxCh13.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh13.Location = new System.Drawing.Point(56, 169);
+            this.comboBoxCh13.Name = "comboBoxCh13";
+            this.comboBoxCh13.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh13.TabIndex = 78;
+            //
+            // labelCh9
+            //
+            this.labelCh9.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh9.Location = new System.Drawing.Point(10, 149);
+            this.labelCh9.Name = "labelCh9";
+            this.labelCh9.Size = new System.Drawing.Size(36, 12);
+            this.labelCh9.TabIndex = 77;
+            this.labelCh9.Text = "9-12";
+            this.labelCh9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // comboBoxCh12
+            //
+            this.comboBoxCh12.DisplayMember = "0";
+            this.comboBoxCh12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh12.FormattingEnabled = true;
+            this.comboBoxCh12.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh12.Location = new System.Drawing.Point(227, 145);
+            this.comboBoxCh12.Name = "comboBoxCh12";
+            this.comboBoxCh12.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh12.TabIndex = 76;
+            //
+            // comboBoxCh11
+            //
+            this.comboBoxCh11.DisplayMember = "0";
+            this.comboBoxCh11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh11.FormattingEnabled = true;
+            this.comboBoxCh11.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh11.Location = new System.Drawing.Point(170, 145);
+            this.comboBoxCh11.Name = "comboBoxCh11";
+            this.comboBoxCh11.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh11.TabIndex = 75;
+            //
+            // comboBoxCh10
+            //
+            this.comboBoxCh10.DisplayMember = "0";
+            this.comboBoxCh10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh10.FormattingEnabled = true;
+            this.comboBoxCh10.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh10.Location = new System.Drawing.Point(113, 145);
+            this.comboBoxCh10.Name = "comboBoxCh10";
+            this.comboBoxCh10.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh10.TabIndex = 74;
+            //
+            // comboBoxCh9
+            //
+            this.comboBoxCh9.DisplayMember = "0";
+            this.comboBoxCh9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh9.FormattingEnabled = true;
+            this.comboBoxCh9.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh9.Location = new System.Drawing.Point(56, 145);
+            this.comboBoxCh9.Name = "comboBoxCh9";
+            this.comboBoxCh9.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh9.TabIndex = 73;
+            //
+            // labelCh5
+            //
+            this.labelCh5.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh5.Location = new System.Drawing.Point(10, 126);
+            this.labelCh5.Name = "labelCh5";
+            this.labelCh5.Size = new System.Drawing.Size(36, 12);
+            this.labelCh5.TabIndex = 72;
+            this.labelCh5.Text = "5-8";
+            this.labelCh5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // comboBoxCh8
+            //
+            this.comboBoxCh8.DisplayMember = "0";
+            this.comboBoxCh8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh8.FormattingEnabled = true;
+            this.comboBoxCh8.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh8.Location = new System.Drawing.Point(227, 122);
+            this.comboBoxCh8.Name = "comboBoxCh8";
+            this.comboBoxCh8.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh8.TabIndex = 71;
+            //
+            // comboBoxCh7
+            //
+            this.comboBoxCh7.DisplayMember = "0";
+            this.comboBoxCh7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh7.FormattingEnabled = true;
+            this.comboBoxCh7.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh7.Location = new System.Drawing.Point(170, 122);
+            this.comboBoxCh7.Name = "comboBoxCh7";
+            this.comboBoxCh7.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh7.TabIndex = 70;
+            //
+            // comboBoxCh6
+            //
+            this.comboBoxCh6.DisplayMember = "0";
+            this.comboBoxCh6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh6.FormattingEnabled = true;
+            this.comboBoxCh6.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh6.Location = new System.Drawing.Point(113, 122);
+            this.comboBoxCh6.Name = "comboBoxCh6";
+            this.comboBoxCh6.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh6.TabIndex = 69;
+            //
+            // comboBoxCh5
+            //
+            this.comboBoxCh5.DisplayMember = "0";
+            this.comboBoxCh5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh5.FormattingEnabled = true;
+            this.comboBoxCh5.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh5.Location = new System.Drawing.Point(56, 122);
+            this.comboBoxCh5.Name = "comboBoxCh5";
+            this.comboBoxCh5.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh5.TabIndex = 68;
+            //
+            // labelCh1
+            //
+            this.labelCh1.Font = new System.Drawing.Font("MS UI Gothic", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.labelCh1.Location = new System.Drawing.Point(10, 103);
+            this.labelCh1.Name = "labelCh1";
+            this.labelCh1.Size = new System.Drawing.Size(36, 12);
+            this.labelCh1.TabIndex = 67;
+            this.labelCh1.Text = "1-4";
+            this.labelCh1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            //
+            // comboBoxCh4
+            //
+            this.comboBoxCh4.DisplayMember = "0";
+            this.comboBoxCh4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh4.FormattingEnabled = true;
+            this.comboBoxCh4.Items.AddRange(new object[] { "", "＋", "－" });
+            this.comboBoxCh4.Location = new System.Drawing.Point(227, 99);
+            this.comboBoxCh4.Name = "comboBoxCh4";
+            this.comboBoxCh4.Size = new System.Drawing.Size(35, 20);
+            this.comboBoxCh4.TabIndex = 66;
+            //
+            // comboBoxCh3
+            //
+            this.comboBoxCh3.DisplayMember = "0";
+            this.comboBoxCh3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxCh3.FormattingEnabled = true;
+            this.comboBoxCh3.Items.AddRange(new object[] { "", "＋", "－" });
+            //続き
+            InitializeComponentPart2();
+            InitializeComponentPart3(); 
+            InitializeComponentPart4();
+            InitializeComponentPart5();
         }
     }
 }
