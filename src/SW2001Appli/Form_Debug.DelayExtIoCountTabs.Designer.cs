@@ -2,7 +2,7 @@ namespace SW2001Appli
 {
     public partial class Form_Debug : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeDelayExtIoCountTabs()
         {
             labelMon11L.Name = "labelMon11L";
             labelMon11L.Size = new System.Drawing.Size(20, 13);

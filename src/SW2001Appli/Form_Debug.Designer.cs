@@ -1245,11 +1245,10 @@ namespace SW2001Appli
             this.comboBoxCh3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCh3.FormattingEnabled = true;
             this.comboBoxCh3.Items.AddRange(new object[] { "", "＋", "－" });
-            //続き
-            InitializeComponentPart2();
-            InitializeComponentPart3(); 
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeRelayFactoryFpgaCommandTabs();
+            InitializeMonitorTab();
+            InitializeDelayExtIoCountTabs();
+            InitializeOptionGroupAndForm();
         }
     }
 }

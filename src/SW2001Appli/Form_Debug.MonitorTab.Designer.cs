@@ -2,7 +2,7 @@ namespace SW2001Appli
 {
     public partial class Form_Debug : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeMonitorTab()
         {
             // 
             // tabPageReal

@@ -5,7 +5,7 @@ namespace SW2001Appli;
 
 public partial class Form_Debug : Form
 {
-    private void InitializeComponentPart5()
+    private void InitializeOptionGroupAndForm()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Debug));
         this.labelCountTitleH.Font = new System.Drawing.Font("MS UI Gothic", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

@@ -9,9 +9,10 @@ namespace SW2001Appli
     public partial class Form_Debug : Form
     {
         /// <summary>
-        /// Lays out the debug tab controls; tabs show in the order they are added.
+        /// Continues InitializeComponent: the rest of the relay tab, then the factory, debug2, FPGA Vup
+        /// and command tabs and the tab control, which shows the tabs in the order they are added.
         /// </summary>
-        void InitializeComponentPart2()
+        void InitializeRelayFactoryFpgaCommandTabs()
         {
             this.comboBoxCh3.Location = new System.Drawing.Point(170, 99);
             this.comboBoxCh3.Name = "comboBoxCh3";
